@@ -213,7 +213,7 @@ namespace EVKitGUILibrary
             if (groupWriteModeForm.GroupModeEnabled && groupWriteModeForm.GroupAddresses.Contains(ActiveCommAddress))
             {
                 labelGroupConfig.Visible = true;
-                RALDARENButtonRead.Enabled = false;
+                ADIButtonRead.Enabled = false;
                 buttonReadAll.Enabled = false;
                 readAllToolStripMenuItem.Enabled = false;
                 readRevIDToolStripMenuItem.Enabled = false;
@@ -225,7 +225,7 @@ namespace EVKitGUILibrary
             {
                 labelGroupAddressEnabled.Visible = true;
                 buttonReadAll.Enabled = false;
-                RALDARENButtonRead.Enabled = false;
+                ADIButtonRead.Enabled = false;
                 interruptStatusForm?.SetReadEnable(false);
                 WriteToStatusStrip("Device Read Disabled", StatusStripMessageType.Alert);
             }
@@ -233,7 +233,7 @@ namespace EVKitGUILibrary
             {
                 labelGroupAddressEnabled.Visible = false;
                 buttonReadAll.Enabled = true;
-                RALDARENButtonRead.Enabled = true;
+                ADIButtonRead.Enabled = true;
                 interruptStatusForm?.SetReadEnable(true);
                 WriteToStatusStrip("Device Read Enabled", StatusStripMessageType.Alert);
             }
@@ -256,7 +256,7 @@ namespace EVKitGUILibrary
 
         private void buttonReadAll_Click(object sender, EventArgs e)
         {
-            ToolStripProgressBar progressbar = RALDARENStatusStrip1.SectionProgressBar;
+            ToolStripProgressBar progressbar = ADIStatusStrip1.SectionProgressBar;
             if(commManager.ActiveInterfaceType == CommInterfaceType.AUDINT4Comm0)
             {
                 double MCLK = 0;
@@ -388,7 +388,7 @@ namespace EVKitGUILibrary
 
         private void buttonWriteAll_Click(object sender, EventArgs e)
         {
-            ToolStripProgressBar progressBar = RALDARENStatusStrip1.SectionProgressBar;
+            ToolStripProgressBar progressBar = ADIStatusStrip1.SectionProgressBar;
             progressBar.Value = (int)(progressBar.Maximum * 0.30);
             bool success = true;
             // write all regs
@@ -418,7 +418,7 @@ namespace EVKitGUILibrary
                         regAddrValuePairs = regAddrValuePairs.Where(x => x.Key != RevIDAddress);
                         regAddrValuePairs = regAddrValuePairs.Where(x => !OTPRegisters.Contains(x.Key));
                     }
-                    var regConditions = AddWriteConditions(registerSpace, regAddrValuePairs, out var conditionsToRestore);
+                    var regConditions = AddWriteConditions(registerSpace, regAddrValuePairs, out List<(int RegisterAddress, byte Value)> conditionsToRestore);
                     WriteToStatusStrip("Write All Started", StatusStripMessageType.Alert);
                     foreach (var condition in regConditions)
                     {
@@ -459,9 +459,9 @@ namespace EVKitGUILibrary
             // Demo mode only zeroes the cached map and refreshes views, with no hardware access.
             if (demoMode)
             {
-                foreach (var reg in DUTRegMap.AllRegisterAddresses)
+                foreach (var regAddress in DUTRegMap.AllRegisterAddresses)
                 {
-                    DUTRegMap.SetRegister(reg, 0x00);
+                    DUTRegMap.SetRegister(regAddress, 0x00);
                 }
                 blockDiagramForm?.UpdateAllBitFields();
                 registerMapForms?.ForEach(x => x.UpdateRegisterValues());

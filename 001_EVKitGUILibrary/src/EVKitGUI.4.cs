@@ -204,7 +204,8 @@ namespace EVKitGUILibrary {
                         }//Blockdiagram/RSDK does normal read back
 
                         // Write/read any non test registers with conditions - reads Status's of PLL_Lock, etc
-                        foreach (var WithConditions in AddReadConditions(RegisterSpace.DUT, DUTDictListRegistersToRead[tmpREVID], out List<(int, byte)> conditionedWrites)) {
+                        List<(int, byte)> conditionedWrites;
+                        foreach (var WithConditions in AddReadConditions(RegisterSpace.DUT, DUTDictListRegistersToRead[tmpREVID], out conditionedWrites)) {
                             foreach ((int address, byte data) in WithConditions.Conditions) {
                                 Comm_WriteByteAndLog(RegisterSpace.DUT, address, data);
                                 // The shared map mirrors the condition writes for every device,

@@ -254,7 +254,7 @@ namespace EVKitGUILibrary
                     {
                         string choiceText, caption;
                         MessageBoxButtons buttons;
-                        if (RevIDMismatchOnConfigLoad == RevIDMismatchAction.ContinueWithNoWarning)
+                        if (RevIDMismatchOnConfigLoad == RevIDMismatchAction.Block)
                         {
                             caption = "Wrong REVID";
                             choiceText = string.Format("Device 0x{0:X2} will be skipped", addressPair.Key);
@@ -269,7 +269,7 @@ namespace EVKitGUILibrary
                         DialogResult result = MessageBox.Show(string.Format("REVID for the device at address 0x{0:X2} does not match the config file.\r\n", addressPair.Key)
                             + "Loading the config file for this device could lead to unexpected results.\r\n\r\n" + choiceText, caption, buttons);
                         // The OK notice and No both skip the device, so under
-                        // ContinueWithNoWarning a mismatched device is never loaded. Only Yes
+                        // Block a mismatched device is never loaded. Only Yes
                         // loads it.
                         if (result == DialogResult.No || result == DialogResult.OK)
                         {

@@ -518,7 +518,7 @@ namespace EVKitGUILibrary
         /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
         private void resetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ADIButtonReset_Click(this, e);
+            RALDARENButtonReset_Click(this, e);
         }
 
         /// <summary>Method readAllToolStripMenuItem_Click.</summary>
