@@ -573,6 +573,29 @@ namespace EVKitGUILibrary
             return success;
         }
 
+        /// <summary>
+        /// The read handed to CheckDeviceTestModeActive once the devices are known; devAddress 255
+        /// is the active device.
+        /// </summary>
+        private bool ReadByteForTestModeCheck(int regAddress, out byte regValue, byte devAddress)
+        {
+            return Comm_ReadByteAndLog(RegisterSpace.DUT, regAddress, out regValue, devAddress);
+        }
+
+        /// <summary>
+        /// The read handed to CheckDeviceTestModeActive during the bus scan, before an active
+        /// device is chosen: devAddress 255 is the device just found (the last one on the bus
+        /// list), not ActiveCommAddress.
+        /// </summary>
+        private bool ReadByteForTestModeInit(int regAddress, out byte regValue, byte devAddress)
+        {
+            if (devAddress == 255)
+            {
+                devAddress = DUTAddressesOnBus.Last();
+            }
+            return Comm_ReadByteAndLog(RegisterSpace.DUT, regAddress, out regValue, devAddress);
+        }
+
         private bool Comm_ReadBytesAndLog(RegisterSpace registerSpace, List<int> regAddresses, out List<(int, byte)> regReadData, byte devAddress = 255)
         {
             if (devAddress == 255)

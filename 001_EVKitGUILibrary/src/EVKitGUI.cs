@@ -222,6 +222,9 @@ namespace EVKitGUILibrary
         private readonly Dictionary<byte, byte> dict_I2C_ADDR_TO_REVID = new Dictionary<byte, byte>();
         private Dictionary<byte, List<byte>> dict_I2C_ADDR_TO_DEVID = new Dictionary<byte, List<byte>>();
         private byte displayedREVID = 0xFF;
+        /// <summary>Per device address: the device is in its test mode / the user put it there.</summary>
+        private readonly Dictionary<int, bool> DevAddr_to_TestMode = new Dictionary<int, bool>();
+        private readonly Dictionary<int, bool> DevAddr_to_TestModeUserActivated = new Dictionary<int, bool>();
 
         public List<int> TestRegisters = new List<int>();
         public List<int> OTPRegisters = new List<int>();
@@ -233,6 +236,7 @@ namespace EVKitGUILibrary
         #region GlobalEnableName
         private CommManager.Protocol _activeProtocol = default(CommManager.Protocol);
         public static string _GlobalEnableName;
+        private static bool hasEnableBitField = false;
 
         public string ENBitName {
             get {
@@ -311,6 +315,7 @@ namespace EVKitGUILibrary
         #endregion
 
         #region RegisterMaps
+        private static readonly Dictionary<RegisterSpace, RegMap> _RegMaps = new Dictionary<RegisterSpace, RegMap>();
         public static IReadOnlyDictionary<RegisterSpace, RegMap> RegMaps => _RegMaps;
         /// <summary>
         /// Null until a DUT PDP file is added. RSTBitName, DevIDsAreExcluded and UpdateGUIENState
