@@ -39,7 +39,7 @@ namespace MAX98397
 
         protected override bool checkBitFieldHasRestrictions(string bfName, string restrictionBitFieldName)
         {
-            if (restrictionBitFieldName == "EN" && (bfName == "IV_ADC_SR"))
+            if (restrictionBitFieldName == "EN" && (bfName == "IVADC_SR"))
                 return true;
             else
                 return false;

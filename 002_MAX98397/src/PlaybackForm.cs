@@ -69,14 +69,11 @@ namespace MAX98397
                     updateADIComboBox_MaxValue_ClearSel(ADIComboBoxTONEAMP, value, 2);
                     break;
 
-                case "MUTE_THRESH":
-                    // The case labels MUTE_THRESH and UNMUTE_THRESH differ from the combo box
-                    // tags, NG_MUTE_THRESH and NG_UNMUTE_THRESH, so these cases only run when
-                    // bfName arrives under the shorter names.
+                case "NG_MUTE_THRESH":
                     updateADIComboBox_MaxValue_ClearSel(ADIComboBoxMUTETHRESH, value, 9);
                     break;
 
-                case "UNMUTE_THRESH":
+                case "NG_UNMUTE_THRESH":
                     updateADIComboBox_MaxValue_ClearSel(ADIComboBoxUNMUTETHRESH, value, 9);
                     break;
 
