@@ -214,6 +214,12 @@ namespace EVKitGUILibrary
                     registerRow.Visible |= row.Visible;
                 }
             }
+            // Scrolls back to the top so the remaining rows are in view.
+            DataGridViewRow first = dataGridView.Rows.Cast<DataGridViewRow>().FirstOrDefault(x => x.Visible);
+            if (first != null)
+            {
+                dataGridView.FirstDisplayedScrollingRowIndex = first.Index;
+            }
         }
 
         private static bool Matches(object text, string search)
