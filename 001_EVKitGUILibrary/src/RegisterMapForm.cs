@@ -27,7 +27,10 @@ namespace EVKitGUILibrary
         }
 
         private readonly List<int> addressRange;
-        private readonly Dictionary<int, DataGridViewRow> registerRows = new Dictionary<int, DataGridViewRow>();
+        // Every register's rows (its own, then its fields'), in address order; the grid holds the
+        // rows the filter lets through. Rows are removed rather than hidden: hidden rows upset the
+        // grid's scrolling under Mono.
+        private readonly SortedDictionary<int, List<DataGridViewRow>> registerRows = new SortedDictionary<int, List<DataGridViewRow>>();
         private readonly Font registerFont;
         private bool testMode;
         private bool searchBarVisible;
@@ -97,23 +100,23 @@ namespace EVKitGUILibrary
         /// <summary>Rebuilds every row from the map (after the map was replaced).</summary>
         public void RedrawRegMap()
         {
-            dataGridView.Rows.Clear();
             registerRows.Clear();
             IEnumerable<IRegister> registers = RegMap.Registers.Values.Where(x => addressRange == null || addressRange.Contains(x.Address));
             foreach (IRegister register in registers.OrderBy(x => x.Address))
             {
                 List<BitField> bitFields = register.BitFields.OfType<BitField>().OrderByDescending(x => x.Offset).ToList();
-                DataGridViewRow row = AddRow(register.Address, null, string.Format("0x{0:X4}", register.Address), register.Name, "7:0",
+                DataGridViewRow row = NewRow(register.Address, null, string.Format("0x{0:X4}", register.Address), register.Name, "7:0",
                     bitFields.Count > 0 && bitFields.All(x => x.AccessType == AccessType.Read));
                 row.DefaultCellStyle.Font = registerFont;
                 row.DefaultCellStyle.BackColor = SystemColors.ControlLight;
-                registerRows.Add(register.Address, row);
+                List<DataGridViewRow> rows = new List<DataGridViewRow> { row };
                 foreach (BitField bitField in bitFields)
                 {
                     int width = FieldWidth(bitField);
                     string bits = width == 1 ? bitField.Offset.ToString() : string.Format("{0}:{1}", bitField.Offset + width - 1, bitField.Offset);
-                    AddRow(register.Address, bitField.Name, "", "    " + bitField.Name, bits, bitField.AccessType == AccessType.Read);
+                    rows.Add(NewRow(register.Address, bitField.Name, "", "    " + bitField.Name, bits, bitField.AccessType == AccessType.Read));
                 }
+                registerRows.Add(register.Address, rows);
             }
             UpdateRegisterValues();
             ApplyFilter();
@@ -122,18 +125,18 @@ namespace EVKitGUILibrary
         /// <summary>Shows the map's value of one register and its fields; other addresses are ignored.</summary>
         public void UpdateRegisterValue(int address)
         {
-            if (!registerRows.TryGetValue(address, out DataGridViewRow row) || !RegMap.Registers.TryGetValue(address, out IRegister register))
+            if (!registerRows.TryGetValue(address, out List<DataGridViewRow> rows) || !RegMap.Registers.TryGetValue(address, out IRegister register))
             {
                 return;
             }
-            row.Cells[columnValue.Index].Value = string.Format("0x{0:X2}", register.Value);
-            for (int i = row.Index + 1; i < dataGridView.Rows.Count && ((RowInfo)dataGridView.Rows[i].Tag).FieldName != null; i++)
+            rows[0].Cells[columnValue.Index].Value = string.Format("0x{0:X2}", register.Value);
+            foreach (DataGridViewRow row in rows.Skip(1))
             {
-                BitField bitField = FindField((RowInfo)dataGridView.Rows[i].Tag);
+                BitField bitField = FindField((RowInfo)row.Tag);
                 if (bitField != null)
                 {
                     int value = (register.Value >> bitField.Offset) & FieldMask(bitField);
-                    dataGridView.Rows[i].Cells[columnValue.Index].Value = "0x" + value.ToString("X");
+                    row.Cells[columnValue.Index].Value = "0x" + value.ToString("X");
                 }
             }
         }
@@ -151,9 +154,10 @@ namespace EVKitGUILibrary
 
         #region Helpers
 
-        private DataGridViewRow AddRow(int address, string fieldName, string addressText, string name, string bits, bool readOnly)
+        private DataGridViewRow NewRow(int address, string fieldName, string addressText, string name, string bits, bool readOnly)
         {
-            DataGridViewRow row = dataGridView.Rows[dataGridView.Rows.Add(addressText, name, bits, "")];
+            DataGridViewRow row = new DataGridViewRow();
+            row.CreateCells(dataGridView, addressText, name, bits, "");
             row.Tag = new RowInfo { Address = address, FieldName = fieldName };
             row.Cells[columnValue.Index].ReadOnly = readOnly;
             return row;
@@ -193,33 +197,20 @@ namespace EVKitGUILibrary
             string search = textBoxSearch.Text.Trim();
             bool showAll = testMode || addressRange != null;
             List<int> testRegisters = RegMap.TestRegisterAddresses.ToList();
-            dataGridView.CurrentCell = null;
-            DataGridViewRow registerRow = null;
-            bool registerShown = false, registerMatch = false;
-            foreach (DataGridViewRow row in dataGridView.Rows)
+            List<DataGridViewRow> shown = new List<DataGridViewRow>();
+            foreach (KeyValuePair<int, List<DataGridViewRow>> rows in registerRows.Where(x => showAll || !testRegisters.Contains(x.Key)))
             {
-                RowInfo info = (RowInfo)row.Tag;
-                if (info.FieldName == null)
+                bool registerMatch = Matches(rows.Value[0].Cells[columnAddress.Index].Value, search) || Matches(rows.Value[0].Cells[columnName.Index].Value, search);
+                List<DataGridViewRow> fields = rows.Value.Skip(1).Where(x => (registerMatch || Matches(((RowInfo)x.Tag).FieldName, search))
+                    && (showAll || FindField((RowInfo)x.Tag)?.AudienceLevel != AudienceLevel.Factory)).ToList();
+                if (registerMatch || fields.Count > 0)
                 {
-                    registerRow = row;
-                    registerShown = showAll || !testRegisters.Contains(info.Address);
-                    registerMatch = Matches(row.Cells[columnAddress.Index].Value, search) || Matches(row.Cells[columnName.Index].Value, search);
-                    row.Visible = registerShown && registerMatch;
-                }
-                else
-                {
-                    BitField bitField = FindField(info);
-                    row.Visible = registerShown && (registerMatch || Matches(info.FieldName, search))
-                        && (showAll || bitField == null || bitField.AudienceLevel != AudienceLevel.Factory);
-                    registerRow.Visible |= row.Visible;
+                    shown.Add(rows.Value[0]);
+                    shown.AddRange(fields);
                 }
             }
-            // Scrolls back to the top so the remaining rows are in view.
-            DataGridViewRow first = dataGridView.Rows.Cast<DataGridViewRow>().FirstOrDefault(x => x.Visible);
-            if (first != null)
-            {
-                dataGridView.FirstDisplayedScrollingRowIndex = first.Index;
-            }
+            dataGridView.Rows.Clear();
+            dataGridView.Rows.AddRange(shown.ToArray());
         }
 
         private static bool Matches(object text, string search)
