@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+
+namespace EVKitGUILibrary
+{
+    /// <summary>The start-up splash screen, reused as the About box (with <see cref="btn_OK"/> shown).</summary>
+    public partial class SplashScreenForm : Form
+    {
+        private bool enableTimer;
+
+        public SplashScreenForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>When true the form closes itself a few seconds after it is shown.</summary>
+        public bool EnableTimer
+        {
+            get { return enableTimer; }
+            set
+            {
+                enableTimer = value;
+                timerClose.Enabled = value && Visible;
+            }
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            // The form is shown again and again (start-up and About), so the timer restarts on each show.
+            timerClose.Enabled = enableTimer && Visible;
+            base.OnVisibleChanged(e);
+        }
+
+        private void timerClose_Tick(object sender, EventArgs e)
+        {
+            timerClose.Stop();
+            Close();
+        }
+    }
+}
