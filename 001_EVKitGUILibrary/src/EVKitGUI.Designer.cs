@@ -826,7 +826,6 @@ namespace EVKitGUILibrary
             this.Controls.Add(this.splitContainerMain);
             this.Controls.Add(this.ADIStatusStrip1);
             this.Controls.Add(this.menuStrip1);
-            this.IsMdiContainer = true;
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "EVKitGUI";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -517,7 +517,6 @@ namespace EVKitGUILibrary
             this.blockDiagramForm.I2CGroupAddressEnableChanged += BlockDiagramForm_I2CGroupAddressEnableChanged;
             this.blockDiagramForm.MCLKChanged += BlockDiagramForm_MCLKChanged;
 
-            blockDiagramForm.MdiParent = this;
             // A form can be added to a control collection only once TopLevel is false.
             // Controls.Add throws otherwise.
             blockDiagramForm.TopLevel = false;
@@ -541,7 +540,6 @@ namespace EVKitGUILibrary
             interruptsForm.BitFieldsChanged += InterruptsForm_BitFieldsChanged;
             interruptsForm.RequestBitFieldRead += InterruptsForm_RequestBitFieldRead;
             interruptsForm.RequestBitFieldsRead += InterruptsForm_RequestBitFieldsRead;
-            interruptsForm.MdiParent = this;
             interruptsForm.TopLevel = false;
             interruptsForm.Visible = true;
             interruptsForm.WindowState = FormWindowState.Normal;
@@ -578,7 +576,6 @@ namespace EVKitGUILibrary
                 regMap.Height = tabPage.ClientSize.Height;
             };
             regMap.SearchBarVisible = false;
-            regMap.MdiParent = this;
             regMap.TopLevel = false;
             regMap.Visible = true;
             regMap.WindowState = FormWindowState.Normal;
