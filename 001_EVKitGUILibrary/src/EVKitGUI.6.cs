@@ -17,6 +17,8 @@ namespace EVKitGUILibrary
                 exportIPXACTXMLToRegMapFileToolStripMenuItem.Visible = true;
                 exportToolStripMenuItem.Visible = true;
                 exportRevisionHistoryFileToolStripMenuItem.Visible = true;
+                // Nothing else shows the developer tools (Tools menu); they stay once shown.
+                ShowDevMode();
 
                 GUITestMode = true;
 
