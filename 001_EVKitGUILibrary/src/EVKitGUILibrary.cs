@@ -681,9 +681,9 @@ namespace EVKitGUILibrary
 
                     while (!sr.EndOfStream)
                     {
-                        // Cells are split on plain commas with no quote handling. A name
-                        // containing a comma shifts the columns.
-                        string[] bfTableLine = sr.ReadLine().Split(',');
+                        // Quotes (the generated table quotes register names) are dropped, then cells
+                        // are split on plain commas. A name containing a comma shifts the columns.
+                        string[] bfTableLine = sr.ReadLine().Replace("\"", "").Split(',');
                         string accessType;
                         if (first)
                         {
@@ -788,9 +788,9 @@ namespace EVKitGUILibrary
                             regXML.Add(new XElement(bfName, new XElement(name, bfTableLine[0]), new XElement(displayName, bfTableLine[0]), 
                                 new XElement(description, ""), new XElement(bitOffset, bfTableLine[4]), new XElement(bitWidth, bfTableLine[3]),
                                 new XElement(access, accessType)));
-                            // The reset value is the sum of the fields' POR cells read as hex and
-                            // written in decimal. For example, POR 0x10 and 0x02 give "18".
-                            regSize += Convert.ToInt32(bfTableLine[5], 16);
+                            // The reset value sums the fields' POR cells (hex) shifted to their offsets,
+                            // in decimal. For example, POR 0x1 at offset 4 and 0x2 at offset 0 give "18".
+                            regSize += Convert.ToInt32(bfTableLine[5], 16) << Convert.ToInt32(bfTableLine[4]);
 
                         }
                     }
