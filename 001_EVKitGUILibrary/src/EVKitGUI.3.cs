@@ -400,10 +400,9 @@ namespace EVKitGUILibrary
                     // The filters below are lazy and run when AddWriteConditions enumerates them.
                     var regAddrValuePairs = RegMaps[registerSpace].Registers.Select(x => (x.Key, x.Value.Value));
                     regAddrValuePairs = regAddrValuePairs.Where(x => !RegMaps[registerSpace].RegistersToSkipInBatchWrite.Contains(x.Key));
-                    // When GUITestMode is set, the active address must be a key in
-                    // DevAddr_to_TestMode or the indexer throws. Test and excluded registers are
-                    // written only when both GUI test mode and the device's test mode are on.
-                    if (!GUITestMode || !DevAddr_to_TestMode[(int)ActiveCommAddress])
+                    // Test and excluded registers are written only when both GUI test mode and
+                    // the device's test mode are on (no device, as in demo mode, counts as off).
+                    if (!GUITestMode || !DevAddr_to_TestMode.TryGetValue(ActiveCommAddress, out bool devTestMode) || !devTestMode)
                     {
                         regAddrValuePairs = regAddrValuePairs.Where(x => !RegMaps[registerSpace].TestRegisterAddresses.Contains(x.Key));
                         regAddrValuePairs = regAddrValuePairs.Where(x => !RegMaps[registerSpace].ExcludedRegisters.Contains(x.Key));
@@ -446,6 +445,7 @@ namespace EVKitGUILibrary
                     }
                 }
             }
+            UpdateGUIENState();
             if (success)
                 WriteToStatusStrip("Write All Successful", StatusStripMessageType.Alert);
             else
@@ -465,6 +465,8 @@ namespace EVKitGUILibrary
                 }
                 blockDiagramForm?.UpdateAllBitFields();
                 registerMapForms?.ForEach(x => x.UpdateRegisterValues());
+                interruptStatusForm?.UpdatePanel();
+                UpdateGUIENState();
                 return;
 
             }
