@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using EVKitGUILibrary;
+using RegisterMapTypes;
+using Xunit;
+
+namespace MAX98397.Tests
+{
+    public class ReadWriteAllTests
+    {
+        private const string Board = "AUDINT4:0x70,0x72";
+
+        [Fact]
+        public void ReadAllBringsTheDeviceIntoMapTabDialogAndPanel()
+        {
+            using (var program = new RunningProgram(Board))
+            {
+                ComboBox warning1 = RegisterMapTests.OpenThermDialog(program);
+                DataGridView grid = RegisterMapTests.Grid(program, "Control Registers");
+                program.SetDevice(0x2020, 0x2A);
+                program.SetDevice(0x2001, 0x01);
+                program.Ui(() => program.Control<Button>("buttonReadAll").PerformClick());
+                Assert.Equal("Read All Successful", program.Status(StatusStripMessageType.Alert));
+                Assert.Equal(0x2A, EVKitGUI.DUTRegMap.Registers[0x2020].Value);
+                Assert.Equal("0x2A", program.Ui(() => RegisterMapTests.ValueCell(grid, "THERM_WARN_THRESH").Value));
+                Assert.Equal("92°C", program.Ui(() => warning1.Text));
+                Assert.True(InterruptPanelTests.FirstRowLamps(program, InterruptPanelTests.Panel(program))[0]);
+            }
+        }
+
+        /// <summary>
+        /// While EN is 1 the batch goes between a write of GLOBAL_EN with EN 0 and the restore of
+        /// EN 1; it holds every register with a read-write field (test registers aside) and no
+        /// other.
+        /// </summary>
+        [Fact]
+        public void WriteAllWritesReadWriteRegistersWithEnOffAroundThem()
+        {
+            using (var program = new RunningProgram(Board))
+            {
+                program.Ui(() => program.Gui.buttonSWEN1.PerformClick());
+                program.SetDevice(0x2020, 0x11);
+                program.SetDevice(0x2000, 0x5A);
+                var log = program.Control<RichTextBox>("richTextBoxLog");
+                int start = program.Ui(() => log.TextLength);
+                program.Ui(() => program.Control<ToolStripMenuItem>("writeAllToolStripMenuItem").PerformClick());
+
+                List<(int Address, int Value)> writes = Writes(program.Ui(() => log.Text.Substring(start)));
+                Assert.Equal((0x210F, 0x00), writes.First());
+                Assert.Equal((0x210F, 0x01), writes.Last());
+                Assert.DoesNotContain((0x210F, 0x01), writes.Take(writes.Count - 1));
+                RegMap map = EVKitGUI.DUTRegMap;
+                IEnumerable<int> readWrite = map.Registers.Values.Where(r => r.BitFields.Any(f => f.AccessType == AccessType.ReadWrite)
+                    && !map.TestRegisterAddresses.Contains(r.Address)).Select(r => r.Address);
+                Assert.Equal(readWrite.OrderBy(x => x), writes.Select(w => w.Address).Distinct().OrderBy(x => x));
+                Assert.Equal(0x00, program.Device(0x2020));
+                Assert.Equal(0x5A, program.Device(0x2000));
+                Assert.Equal(0x01, program.Device(0x210F));
+                Assert.True(program.Ui(() => program.Gui.buttonSWEN1.Font.Bold));
+            }
+        }
+
+        [Fact]
+        public void WriteAllInGuiTestModeWithoutADeviceWritesNothingAndSucceeds()
+        {
+            using (var program = new RunningProgram())
+            {
+                program.Ui(() => program.Gui.ShowGUITestMode());
+                program.Ui(() => program.Control<Button>("buttonWriteAll").PerformClick());
+                Assert.Equal("Write All Successful", program.Status(StatusStripMessageType.Alert));
+            }
+        }
+
+        /// <summary>The (address, value) pairs of the write records of a communication log, in order.</summary>
+        private static List<(int, int)> Writes(string log)
+        {
+            var writes = new List<(int, int)>();
+            bool writing = false;
+            foreach (string line in log.Split('\n'))
+            {
+                Match data = Regex.Match(line, @"Address: 0x(\w+)\s+Data: 0x(\w+)");
+                if (!data.Success)
+                {
+                    writing = line.Contains("written to");
+                }
+                else if (writing)
+                {
+                    writes.Add((System.Convert.ToInt32(data.Groups[1].Value, 16), System.Convert.ToInt32(data.Groups[2].Value, 16)));
+                }
+            }
+            return writes;
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using EVKitGUILibrary;
+using Xunit;
+
+namespace MAX98397.Tests
+{
+    public class RegisterMapTests
+    {
+        /// <summary>Selects the tab and returns the grid of its register map.</summary>
+        internal static DataGridView Grid(RunningProgram program, string tab)
+        {
+            return program.Ui(() =>
+            {
+                TabControl tabs = program.Control<TabControl>("ADITabControlMain");
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(page => page.Text == tab);
+                return (DataGridView)RunningProgram.Field(tabs.SelectedTab.Controls[0], "dataGridView");
+            });
+        }
+
+        internal static string[] Names(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[1].Value.ToString().Trim()).ToArray();
+
+        internal static DataGridViewCell ValueCell(DataGridView grid, string name) => grid.Rows[Array.IndexOf(Names(grid), name)].Cells[3];
+
+        /// <summary>Opens the THERM block dialog from the diagram and returns its first warning threshold box.</summary>
+        internal static ComboBox OpenThermDialog(RunningProgram program)
+        {
+            return program.Ui(() =>
+            {
+                var diagram = (FormDiagramHZ31)program.Gui.splitContainerDiagramTab.Panel1.Controls[0];
+                RunningProgram.Call(diagram, "pictureBoxDiag_Click", diagram.pictureBoxTHERM, EventArgs.Empty);
+                return (ComboBox)RunningProgram.Field(Application.OpenForms.OfType<THERMForm>().Single(form => form.Owner == program.Gui), "ADIComboBoxTW1");
+            });
+        }
+
+        private static void Enter(DataGridView grid, string name, string text)
+        {
+            grid.CurrentCell = ValueCell(grid, name);
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        [Fact]
+        public void EditingAFieldWritesTheActiveDeviceAndTheOpenDialogShowsIt()
+        {
+            using (var program = new RunningProgram("AUDINT4:0x70,0x72"))
+            {
+                ComboBox warning1 = OpenThermDialog(program);
+                DataGridView grid = Grid(program, "Control Registers");
+                program.Ui(() => Enter(grid, "THERMWARN1_THRESH", "80"));
+                Assert.Equal(0, program.Device(0x2020));
+                program.Ui(() => Enter(grid, "THERMWARN1_THRESH", "2A"));
+                Assert.Equal(0x2A, program.Device(0x2020));
+                Assert.Equal(0, program.Device(0x2020, 0x72));
+                Assert.Equal("0x2A", program.Ui(() => ValueCell(grid, "THERM_WARN_THRESH").Value));
+                Assert.Equal("92°C", program.Ui(() => warning1.Text));
+            }
+        }
+
+        [Fact]
+        public void SearchBarFromTheViewMenuFiltersTheRows()
+        {
+            using (var program = new RunningProgram())
+            {
+                DataGridView grid = Grid(program, "Control Registers");
+                var searchBar = program.Control<ToolStripMenuItem>("searchBarToolStripMenuItem");
+                var search = program.Ui(() => (TextBox)RunningProgram.Field(grid.FindForm(), "textBoxSearch"));
+                program.Ui(() => searchBar.PerformClick());
+                Assert.True(program.Ui(() => search.Visible));
+                program.Ui(() => search.Text = "global");
+                Assert.Equal(new[] { "GLOBAL_EN", "EN" }, program.Ui(() => Names(grid)));
+                program.Ui(() => searchBar.PerformClick());
+                Assert.False(program.Ui(() => search.Visible));
+                Assert.Contains("THERMWARN1_THRESH", program.Ui(() => Names(grid)));
+            }
+        }
+
+        [Fact]
+        public void TestRegistersTabAppearsInGuiTestMode()
+        {
+            using (var program = new RunningProgram())
+            {
+                TabControl tabs = program.Control<TabControl>("ADITabControlMain");
+                program.Ui(() => program.Gui.ShowGUITestMode());
+                Assert.Equal(new[] { "Block Diagram", "Control Registers", "Test Registers", "Communication Log" },
+                    program.Ui(() => tabs.TabPages.Cast<TabPage>().Select(page => page.Text).ToArray()));
+                DataGridView grid = Grid(program, "Test Registers");
+                string[] names = program.Ui(() => Names(grid));
+                Assert.Equal("OTP_DATA0", names[0]);
+                Assert.DoesNotContain("GLOBAL_EN", names);
+            }
+        }
+    }
+}
