@@ -43,6 +43,8 @@ namespace EVKitGUILibrary
             }
             blockDiagramForm?.UpdateBitFields(bitFieldNames, e.registerSpace);
             this.Comm_WriteByteAndLog(e.registerSpace, e.address, e.value);
+            interruptStatusForm?.UpdatePanel();
+            UpdateGUIENState();
         }
 
         /// <summary>
