@@ -56,6 +56,12 @@ namespace MAX98397.Tests
                 Assert.Equal(0, program.Device(0x2020, 0x72));
                 Assert.Equal("0x2A", program.Ui(() => ValueCell(grid, "THERM_WARN_THRESH").Value));
                 Assert.Equal("92°C", program.Ui(() => warning1.Text));
+                // The enable lamp and the interrupt panel follow edits too.
+                program.Ui(() => Enter(grid, "EN", "1"));
+                program.Ui(() => Enter(grid, "THERMWARN1_BGN_EN", "1"));
+                Assert.True(program.Ui(() => program.Gui.buttonSWEN1.Font.Bold));
+                var panel = InterruptPanelTests.Panel(program);
+                Assert.True(program.Ui(() => RunningProgram.Find<CheckBox>(panel).First().Checked));
             }
         }
 
