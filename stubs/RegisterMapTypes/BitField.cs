@@ -53,7 +53,7 @@ namespace RegisterMapTypes
     }
 
     /// <summary>
-    /// The part of a split field held by one register, named NAME[hi:lo] after the bits of the
+    /// The part of a split field held by one register, named NAME__hi_lo after the bits of the
     /// whole field NAME (BaseName) that it holds.
     /// </summary>
     public class BitFieldFragment : BitField

@@ -2,7 +2,8 @@
 // space, read from IP-XACT (SPIRIT 1685-2009) in the layout EVKitGUI's "convert BF table" tool writes:
 // component/memoryMaps/memoryMap/addressBlock(baseAddress)/register(name, addressOffset, reset/value,
 // field(name, bitOffset, bitWidth, access)). Numbers are "0x.." hex or decimal. A field wider than
-// its register is split into parts named NAME[hi:lo], one per register.
+// its register is split into parts named NAME__hi_lo (the bits hi..lo of the whole field), one per
+// register, so that the names stay C identifiers in the exported header.
 //
 // Resource entry formats (RegMapResources; any set may be null):
 //   rsExclusions   each entry's value is an excluded register address in hex, e.g. "0x2110".
@@ -189,7 +190,7 @@ namespace RegisterMapTypes
         private BitField ReadField(XElement fieldXml, Register register, Func<string, string> rename)
         {
             string name = (string)fieldXml.Element(ns + "name");
-            Match part = Regex.Match(name, @"^(.+)\[(\d+):(\d+)\]$");
+            Match part = Regex.Match(name, @"^(.+)__(\d+)_(\d+)$");
             BitField field = part.Success
                 ? new BitFieldFragment { BaseName = rename(part.Groups[1].Value), Low = int.Parse(part.Groups[3].Value) }
                 : new BitField();

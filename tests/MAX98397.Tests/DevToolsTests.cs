@@ -91,7 +91,7 @@ namespace MAX98397.Tests
                 string[] table = File.ReadAllLines(bitFields);
                 Assert.Equal("Bit Field Name,Register Name,Register Address,Width,Offset,POR,Access Type", table[0]);
                 Assert.Contains("THERMFB_HOLD,\"THERM_FOLDBACK_SET\",0x2024,2,6,0x3,RW", table);
-                Assert.Contains("TONE_DC[15:8],\"TONE_GEN_DC_LVL2\",0x2085,8,0,0x00,RW", table);
+                Assert.Contains("TONE_DC__15_8,\"TONE_GEN_DC_LVL2\",0x2085,8,0,0x00,RW", table);
                 Assert.Equal(program.Ui(() => EVKitGUI.DUTRegMap.Registers.Values.Sum(x => x.BitFields.Count()) + 1), table.Length);
                 table = File.ReadAllLines(registers);
                 Assert.Equal("Register Address,Register Name,Access Type,Default POR,Mask", table[0]);
