@@ -35,5 +35,17 @@ namespace LookAndFeel
                 base.OnSelectedIndexChanged(e);
             }
         }
+
+        /// <summary>
+        /// Removing the selected last page that holds the focus makes Mono enter the tab control
+        /// while its selected index still points past the pages left, and SelectedTab throws.
+        /// </summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            if (SelectedIndex < TabCount)
+            {
+                base.OnEnter(e);
+            }
+        }
     }
 }
