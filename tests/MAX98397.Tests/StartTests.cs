@@ -21,5 +21,24 @@ namespace MAX98397.Tests
                 Assert.Equal("Demo Mode", program.Status(StatusStripMessageType.Alert));
             }
         }
+
+        [Fact]
+        public void SplashShowsAndClosesByItself()
+        {
+            using (var program = new RunningProgram(splash: true))
+            {
+                var splash = program.Control<SplashScreenForm>("splashScreen");
+                var shown = new System.Threading.ManualResetEventSlim();
+                // The splash is modal in the window's Load: the window is shown once it closes.
+                Assert.True(program.Ui(() =>
+                {
+                    program.Gui.Shown += (sender, e) => shown.Set();
+                    return splash.Visible;
+                }));
+                Assert.True(shown.Wait(System.TimeSpan.FromSeconds(10)));
+                Assert.False(program.Ui(() => splash.Visible));
+                Assert.Equal("Demo Mode", program.Status(StatusStripMessageType.Alert));
+            }
+        }
     }
 }
