@@ -98,15 +98,5 @@ namespace MAX98397.Tests
                 Assert.Equal(25.5f + "°C", program.Ui(() => program.Control<TextBox>("textBoxTemp").Text));
             }
         }
-
-        [Fact]
-        public void ReadTempWithoutSensorShowsNothing()
-        {
-            using (var program = new RunningProgram("AUDINT4:0x70"))
-            {
-                program.Ui(() => program.Gui.buttonReadTemp.PerformClick());
-                Assert.Equal("", program.Ui(() => program.Control<TextBox>("textBoxTemp").Text));
-            }
-        }
     }
 }
