@@ -137,12 +137,12 @@ namespace EVKitGUILibrary
 
         #endregion
 
-        /// <summary>Shows the group configuration label when group address mode is enabled.</summary>
+        /// <summary>Applies group write mode to the active device: its label and the reads it disables.</summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
         private void groupWriteForm_GroupModeStatusChanged(object sender, EventArgs e)
         {
-            this.labelGroupConfig.Visible = groupAddressModeEnabled;
+            comboBoxActiveDeviceAddress_SelectedIndexChanged(sender, e);
         }
 
         /// <summary>Method CommManager_ActiveMCLKChanged.</summary>
