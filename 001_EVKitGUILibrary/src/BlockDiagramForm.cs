@@ -41,8 +41,6 @@ namespace EVKitGUILibrary
         /// </summary>
         protected Dictionary<string, BlockForm> dict_FormName_to_FormObject = new Dictionary<string, BlockForm>();
 
-        private bool testMode;
-
         /// <summary>
         /// RevID of the register description shown.
         /// </summary>
@@ -54,18 +52,10 @@ namespace EVKitGUILibrary
         protected double MCLKFrequency { get; private set; }
 
         /// <summary>
-        /// GUI test mode: the dialogs show the controls of factory-level bit fields.
+        /// GUI test mode, set by EVKitGUI. The dialogs show the same controls in both modes: none of
+        /// them binds a bit field of a test register.
         /// </summary>
-        public bool TestMode
-        {
-            get { return testMode; }
-            set
-            {
-                testMode = value;
-                foreach (BlockForm blockForm in dict_FormName_to_FormObject.Values)
-                    blockForm.TestMode = value;
-            }
-        }
+        public bool TestMode { get; set; }
 
         #endregion
 
@@ -84,7 +74,6 @@ namespace EVKitGUILibrary
                 dict_FormName_to_FormObject.Add(blockForm.Name, blockForm);
                 blockForm.BitFieldChanged += blockForm_BitFieldChanged;
                 blockForm.RequestBitFieldRead += blockForm_RequestBitFieldRead;
-                blockForm.TestMode = testMode;
             }
         }
 

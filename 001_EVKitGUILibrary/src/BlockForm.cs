@@ -32,7 +32,6 @@ namespace EVKitGUILibrary
         private readonly HashSet<Control> lockedControls = new HashSet<Control>();
         // Set while controls are set from the register map, so that is not taken as a user's edit.
         private bool updatingControls;
-        private bool testMode;
 
         /// <summary>
         /// Raised for each bit field this dialog writes; the block diagram passes it on.
@@ -43,19 +42,6 @@ namespace EVKitGUILibrary
         /// Raised for each bit field this dialog reads from the device.
         /// </summary>
         internal event RequestBitFieldReadEventHandler RequestBitFieldRead;
-
-        /// <summary>
-        /// Whether controls of factory-level bit fields are shown.
-        /// </summary>
-        internal bool TestMode
-        {
-            get { return testMode; }
-            set
-            {
-                testMode = value;
-                showFactoryControls();
-            }
-        }
 
         #endregion
 
@@ -363,7 +349,6 @@ namespace EVKitGUILibrary
             foreach (string bfName in controls_Dict.Keys)
                 updateControls(bfName, regMap);
 
-            showFactoryControls();
             lockRestrictedControls();
         }
 
@@ -444,20 +429,6 @@ namespace EVKitGUILibrary
                     control.Enabled = false;
                     lockedControls.Add(control);
                 }
-            }
-        }
-
-        // Controls of factory-level bit fields are shown in test mode only.
-        private void showFactoryControls()
-        {
-            var bitFields = EVKitGUI.DUTRegMap?.BitFields;
-            if (bitFields == null)
-                return;
-
-            foreach (Control control in boundControls)
-            {
-                if (bitFields.TryGetValue((string)control.Tag, out IBitField bitField) && bitField.AudienceLevel == AudienceLevel.Factory)
-                    control.Visible = testMode;
             }
         }
 
