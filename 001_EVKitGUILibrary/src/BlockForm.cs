@@ -13,9 +13,8 @@ namespace EVKitGUILibrary
     /// value from the register map and turns what the user changes into a bit field write, which
     /// the block diagram that stored the dialog passes on. Radio buttons sharing a Tag stand for
     /// the value given by the digits that end their names; combo boxes for the selected index;
-    /// check boxes and toggle buttons for 0/1; track bars for their value; text boxes and labels
-    /// show the value as text; a button reads its field. Derived dialogs change any of this
-    /// through the custom hooks.
+    /// check boxes and toggle buttons for 0/1; a button reads its field. Track bars and text boxes
+    /// are shown and written by the derived dialog's custom hooks, which can change any of this.
     /// </summary>
     public class BlockForm : Form
     {
@@ -75,7 +74,7 @@ namespace EVKitGUILibrary
             foreach (Control control in controls)
             {
                 if (control.Tag is string bfName && bfName != "" &&
-                    (control is ButtonBase || control is ComboBox || control is TrackBar || control is TextBoxBase || control is Label))
+                    (control is ButtonBase || control is ComboBox || control is TrackBar || control is TextBoxBase))
                 {
                     boundControls.Add(control);
                     if (!controls_Dict.ContainsKey(bfName))
@@ -97,16 +96,15 @@ namespace EVKitGUILibrary
         }
 
         /// <summary>
-        /// Runs the action, instead of the default write, when the user changes the control.
+        /// Runs the action when the user changes a control that has no bit field Tag.
         /// </summary>
-        /// <param name="control">Control, with or without a bit field Tag.</param>
+        /// <param name="control">Control without a bit field Tag.</param>
         /// <param name="action">Action run on each change made by the user.</param>
         protected void AddCustomControl(Control control, Action action)
         {
-            boundControls.Remove(control);
             hookUserEdit(control, (sender, e) =>
             {
-                if (!updatingControls && !(control is RadioButton radioButton && !radioButton.Checked))
+                if (!updatingControls)
                     action();
             });
         }
@@ -257,19 +255,6 @@ namespace EVKitGUILibrary
                         return;
                     break;
 
-                case TrackBar trackBar:
-                    value = trackBar.Value;
-                    break;
-
-                case TextBoxBase textBox:
-                    // An entry that is not a number is replaced by the stored value.
-                    if (!int.TryParse(textBox.Text, out value))
-                    {
-                        UpdateBitField(bfName, RegisterSpace.DUT);
-                        return;
-                    }
-                    break;
-
                 case ButtonBase _:
                     // A button reads its bit field and shows the value read.
                     RaiseRequestBitFieldRead(bfName, out value, RegisterSpace.DUT);
@@ -384,15 +369,6 @@ namespace EVKitGUILibrary
                 case ADIComboBox comboBox:
                     updateADIComboBox_MaxValue_ClearSel(comboBox, value, comboBox.Items.Count - 1);
                     break;
-
-                case TrackBar trackBar:
-                    trackBar.Value = Math.Max(trackBar.Minimum, Math.Min(trackBar.Maximum, value));
-                    break;
-
-                case TextBoxBase _:
-                case Label _:
-                    control.Text = value.ToString();
-                    break;
             }
         }
 
@@ -412,15 +388,15 @@ namespace EVKitGUILibrary
         }
 
         // Disables each control whose bit field is restricted by a restricting bit field that
-        // holds its locking value (EVKitGUI.DUTRegMap.Restrictions, e.g. EN = 1). Buttons and
-        // labels only read or show, so they stay usable.
+        // holds its locking value (EVKitGUI.DUTRegMap.Restrictions, e.g. EN = 1). Buttons only
+        // read, so they stay usable.
         private void lockRestrictedControls()
         {
             RegMap regMap = EVKitGUI.DUTRegMap;
             if (regMap?.Restrictions == null)
                 return;
 
-            foreach (Control control in boundControls.Where(x => !(x is Button || x is Label)))
+            foreach (Control control in boundControls.Where(x => !(x is Button)))
             {
                 string bfName = (string)control.Tag;
                 if (regMap.Restrictions.Any(x => checkBitFieldHasRestrictions(bfName, x.Key) &&
