@@ -155,7 +155,6 @@ namespace EVKitGUILibrary
         /// <summary>Enables or disables the Read button (reads are off in group address mode).</summary>
         public override void SetReadEnable(bool enable)
         {
-            base.SetReadEnable(enable);
             buttonRead.Enabled = enable;
         }
 
@@ -166,7 +165,7 @@ namespace EVKitGUILibrary
         /// <summary>Reads every interrupt's RAW, STATE and FLAG fields in one request, then shows the map.</summary>
         private void buttonRead_Click(object sender, EventArgs e)
         {
-            RaiseRequestBitFieldsRead(FieldNames("_RAW", "_STATE", "_FLAG"), out List<BitFieldNameValuePair> values);
+            RaiseRequestBitFieldsRead(FieldNames("_RAW", "_STATE", "_FLAG"));
             UpdatePanel();
         }
 

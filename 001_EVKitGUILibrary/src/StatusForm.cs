@@ -22,36 +22,24 @@ namespace EVKitGUILibrary
         /// <summary>Raised to read several bit fields from the device into the map (one batch read).</summary>
         public event RequestBitFieldsReadEventHandler RequestBitFieldsRead;
 
-        protected void RaiseBitFieldChanged(string name, int value, RegisterSpace registerSpace = RegisterSpace.DUT)
+        protected void RaiseBitFieldChanged(string name, int value)
         {
-            BitFieldChanged?.Invoke(this, name, value, registerSpace);
+            BitFieldChanged?.Invoke(this, name, value, RegisterSpace.DUT);
         }
 
-        protected void RaiseBitFieldsChanged(List<BitFieldNameValuePair> bitFields, RegisterSpace registerSpace = RegisterSpace.DUT)
+        protected void RaiseBitFieldsChanged(List<BitFieldNameValuePair> bitFields)
         {
-            BitFieldsChanged?.Invoke(this, bitFields, registerSpace);
+            BitFieldsChanged?.Invoke(this, bitFields, RegisterSpace.DUT);
         }
 
-        /// <summary>Returns false when no handler is attached; value is then 0.</summary>
-        protected bool RaiseRequestBitFieldRead(string name, out int value, RegisterSpace registerSpace = RegisterSpace.DUT)
+        protected void RaiseRequestBitFieldsRead(List<string> names)
         {
-            value = 0;
-            return RequestBitFieldRead != null && RequestBitFieldRead(this, name, out value, registerSpace);
-        }
-
-        /// <summary>Returns false when no handler is attached; values is then empty.</summary>
-        protected bool RaiseRequestBitFieldsRead(List<string> names, out List<BitFieldNameValuePair> values, RegisterSpace registerSpace = RegisterSpace.DUT)
-        {
-            values = new List<BitFieldNameValuePair>();
-            return RequestBitFieldsRead != null && RequestBitFieldsRead(this, names, out values, registerSpace);
+            RequestBitFieldsRead?.Invoke(this, names, out _, RegisterSpace.DUT);
         }
 
         #endregion
 
         #region Public Methods
-
-        /// <summary>False while reads are disabled (group address mode).</summary>
-        protected bool ReadEnabled { get; private set; } = true;
 
         /// <summary>
         /// Shows the register map's current values. Derived panels fill their controls from the
@@ -63,12 +51,11 @@ namespace EVKitGUILibrary
         }
 
         /// <summary>
-        /// Enables or disables the panel's device reads. Derived panels call the base and then
-        /// enable or disable their read controls.
+        /// Enables or disables the panel's device reads (off in group address mode). The base
+        /// panel has no read controls.
         /// </summary>
         public virtual void SetReadEnable(bool enable)
         {
-            ReadEnabled = enable;
         }
 
         #endregion
