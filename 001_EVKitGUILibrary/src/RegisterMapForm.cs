@@ -32,7 +32,6 @@ namespace EVKitGUILibrary
         // grid's scrolling under Mono.
         private readonly SortedDictionary<int, List<DataGridViewRow>> registerRows = new SortedDictionary<int, List<DataGridViewRow>>();
         private readonly Font registerFont;
-        private bool testMode;
         private bool searchBarVisible;
         private string editStartText;
 
@@ -74,19 +73,10 @@ namespace EVKitGUILibrary
         }
 
         /// <summary>
-        /// When the form shows every register (null address range), test registers and factory
-        /// fields are shown only while this is set. An explicit range is shown in full: the caller
-        /// chose those registers and shows test-only tabs in test mode itself.
+        /// GUI test mode, set by EVKitGUI. The form shows the same rows in both modes: the caller
+        /// chooses the registers of each tab and shows test-only tabs in test mode itself.
         /// </summary>
-        public bool TestMode
-        {
-            get { return testMode; }
-            set
-            {
-                testMode = value;
-                ApplyFilter();
-            }
-        }
+        public bool TestMode { get; set; }
 
         /// <summary>Raised with the new register value when the user edits a register or a field.</summary>
         public event EventHandler<RegisterChangedEventArgs> RegisterChanged;
@@ -191,18 +181,15 @@ namespace EVKitGUILibrary
             return int.TryParse(text, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value) && value >= 0;
         }
 
-        /// <summary>Shows the rows allowed by TestMode whose register or field name (or address) holds the search text.</summary>
+        /// <summary>Shows the rows whose register or field name (or address) holds the search text.</summary>
         private void ApplyFilter()
         {
             string search = textBoxSearch.Text.Trim();
-            bool showAll = testMode || addressRange != null;
-            List<int> testRegisters = RegMap.TestRegisterAddresses.ToList();
             List<DataGridViewRow> shown = new List<DataGridViewRow>();
-            foreach (KeyValuePair<int, List<DataGridViewRow>> rows in registerRows.Where(x => showAll || !testRegisters.Contains(x.Key)))
+            foreach (KeyValuePair<int, List<DataGridViewRow>> rows in registerRows)
             {
                 bool registerMatch = Matches(rows.Value[0].Cells[columnAddress.Index].Value, search) || Matches(rows.Value[0].Cells[columnName.Index].Value, search);
-                List<DataGridViewRow> fields = rows.Value.Skip(1).Where(x => (registerMatch || Matches(((RowInfo)x.Tag).FieldName, search))
-                    && (showAll || FindField((RowInfo)x.Tag)?.AudienceLevel != AudienceLevel.Factory)).ToList();
+                List<DataGridViewRow> fields = rows.Value.Skip(1).Where(x => registerMatch || Matches(((RowInfo)x.Tag).FieldName, search)).ToList();
                 if (registerMatch || fields.Count > 0)
                 {
                     shown.Add(rows.Value[0]);
