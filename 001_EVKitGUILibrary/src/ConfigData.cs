@@ -62,11 +62,8 @@ namespace EVKitGUILibrary
 
         public void AddSWMstRegisters(List<(int, byte)> registers) => SWMstRegisters.AddRange(registers);
 
-        public void AddDevice(byte deviceAddress, byte revID, List<(int, byte)> registers, List<(int, byte)> testRegisters)
-            => AddDevice(deviceAddress, (int)revID, registers, testRegisters);
-
-        /// <summary>Adds a device, or replaces the one already saved under that address.</summary>
-        internal void AddDevice(byte deviceAddress, int revID, List<(int, byte)> registers, List<(int, byte)> testRegisters)
+        /// <summary>Adds a device, or replaces the one already saved under that address; revID -1 means none.</summary>
+        public void AddDevice(byte deviceAddress, int revID, List<(int, byte)> registers, List<(int, byte)> testRegisters)
         {
             if (!devices.ContainsKey(deviceAddress))
                 DUTAddresses.Add(deviceAddress);
