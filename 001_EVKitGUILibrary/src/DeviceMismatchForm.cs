@@ -9,7 +9,7 @@ namespace EVKitGUILibrary
         private readonly List<byte> fileAddresses;
 
         /// <param name="busAddress">The device to configure; 255 (no board) means the active device.</param>
-        /// <param name="fileAddresses">The device addresses of the file.</param>
+        /// <param name="fileAddresses">The device addresses of the file; EVKitGUI asks only for a file with several.</param>
         public DeviceMismatchForm(byte busAddress, List<byte> fileAddresses)
         {
             InitializeComponent();
@@ -18,9 +18,7 @@ namespace EVKitGUILibrary
                 : string.Format("Device 0x{0:X2} is not in the configuration file.", busAddress))
                 + "\r\nChoose the device of the file to load, or Skip.";
             fileAddresses.ForEach(x => comboBoxAddresses.Items.Add("0x" + x.ToString("X2")));
-            if (fileAddresses.Count > 0)
-                comboBoxAddresses.SelectedIndex = 0;
-            buttonOK.Enabled = fileAddresses.Count > 0;
+            comboBoxAddresses.SelectedIndex = 0;
         }
 
         /// <summary>The file's device address chosen by the user.</summary>
