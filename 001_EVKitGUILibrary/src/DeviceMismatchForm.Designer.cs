@@ -28,12 +28,10 @@ namespace EVKitGUILibrary
             this.labelMessage.Location = new System.Drawing.Point(12, 9);
             this.labelMessage.Name = "labelMessage";
             this.labelMessage.Size = new System.Drawing.Size(300, 40);
-            this.labelMessage.TabIndex = 0;
             // 
             // comboBoxAddresses
             // 
             this.comboBoxAddresses.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxAddresses.FormattingEnabled = true;
             this.comboBoxAddresses.Location = new System.Drawing.Point(15, 55);
             this.comboBoxAddresses.Name = "comboBoxAddresses";
             this.comboBoxAddresses.Size = new System.Drawing.Size(120, 21);

@@ -28,14 +28,11 @@ namespace EVKitGUILibrary
             this.labelDevices.AutoSize = true;
             this.labelDevices.Location = new System.Drawing.Point(12, 9);
             this.labelDevices.Name = "labelDevices";
-            this.labelDevices.Size = new System.Drawing.Size(135, 13);
-            this.labelDevices.TabIndex = 0;
             this.labelDevices.Text = "Devices in the write group:";
             // 
             // checkedListBoxDevices
             // 
             this.checkedListBoxDevices.CheckOnClick = true;
-            this.checkedListBoxDevices.FormattingEnabled = true;
             this.checkedListBoxDevices.Location = new System.Drawing.Point(15, 28);
             this.checkedListBoxDevices.Name = "checkedListBoxDevices";
             this.checkedListBoxDevices.Size = new System.Drawing.Size(200, 94);
@@ -46,7 +43,6 @@ namespace EVKitGUILibrary
             this.checkBoxGroupMode.AutoSize = true;
             this.checkBoxGroupMode.Location = new System.Drawing.Point(15, 132);
             this.checkBoxGroupMode.Name = "checkBoxGroupMode";
-            this.checkBoxGroupMode.Size = new System.Drawing.Size(148, 17);
             this.checkBoxGroupMode.TabIndex = 2;
             this.checkBoxGroupMode.Text = "Group write mode enabled";
             this.checkBoxGroupMode.UseVisualStyleBackColor = true;

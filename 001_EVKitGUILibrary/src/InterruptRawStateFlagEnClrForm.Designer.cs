@@ -99,6 +99,7 @@ namespace EVKitGUILibrary
             this.panelHeader.Controls.Add(this.labelHeaderEn);
             this.panelHeader.Controls.Add(this.labelHeaderClr);
             this.panelHeader.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelHeader.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont, System.Drawing.FontStyle.Bold);
             this.panelHeader.Location = new System.Drawing.Point(0, 34);
             this.panelHeader.Name = "panelHeader";
             this.panelHeader.Size = new System.Drawing.Size(420, 22);
@@ -106,60 +107,48 @@ namespace EVKitGUILibrary
             // 
             // labelHeaderInterrupt
             // 
-            this.labelHeaderInterrupt.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont, System.Drawing.FontStyle.Bold);
             this.labelHeaderInterrupt.Location = new System.Drawing.Point(4, 3);
             this.labelHeaderInterrupt.Name = "labelHeaderInterrupt";
             this.labelHeaderInterrupt.Size = new System.Drawing.Size(196, 17);
-            this.labelHeaderInterrupt.TabIndex = 0;
             this.labelHeaderInterrupt.Text = "Interrupt";
             // 
             // labelHeaderRaw
             // 
-            this.labelHeaderRaw.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont, System.Drawing.FontStyle.Bold);
             this.labelHeaderRaw.Location = new System.Drawing.Point(202, 3);
             this.labelHeaderRaw.Name = "labelHeaderRaw";
             this.labelHeaderRaw.Size = new System.Drawing.Size(38, 17);
-            this.labelHeaderRaw.TabIndex = 1;
             this.labelHeaderRaw.Text = "RAW";
             this.labelHeaderRaw.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // labelHeaderState
             // 
-            this.labelHeaderState.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont, System.Drawing.FontStyle.Bold);
             this.labelHeaderState.Location = new System.Drawing.Point(240, 3);
             this.labelHeaderState.Name = "labelHeaderState";
             this.labelHeaderState.Size = new System.Drawing.Size(46, 17);
-            this.labelHeaderState.TabIndex = 2;
             this.labelHeaderState.Text = "STATE";
             this.labelHeaderState.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // labelHeaderFlag
             // 
-            this.labelHeaderFlag.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont, System.Drawing.FontStyle.Bold);
             this.labelHeaderFlag.Location = new System.Drawing.Point(286, 3);
             this.labelHeaderFlag.Name = "labelHeaderFlag";
             this.labelHeaderFlag.Size = new System.Drawing.Size(40, 17);
-            this.labelHeaderFlag.TabIndex = 3;
             this.labelHeaderFlag.Text = "FLAG";
             this.labelHeaderFlag.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // labelHeaderEn
             // 
-            this.labelHeaderEn.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont, System.Drawing.FontStyle.Bold);
             this.labelHeaderEn.Location = new System.Drawing.Point(326, 3);
             this.labelHeaderEn.Name = "labelHeaderEn";
             this.labelHeaderEn.Size = new System.Drawing.Size(30, 17);
-            this.labelHeaderEn.TabIndex = 4;
             this.labelHeaderEn.Text = "EN";
             this.labelHeaderEn.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // labelHeaderClr
             // 
-            this.labelHeaderClr.Font = new System.Drawing.Font(System.Drawing.SystemFonts.DefaultFont, System.Drawing.FontStyle.Bold);
             this.labelHeaderClr.Location = new System.Drawing.Point(358, 3);
             this.labelHeaderClr.Name = "labelHeaderClr";
             this.labelHeaderClr.Size = new System.Drawing.Size(38, 17);
-            this.labelHeaderClr.TabIndex = 5;
             this.labelHeaderClr.Text = "CLR";
             this.labelHeaderClr.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 

@@ -30,8 +30,6 @@ namespace EVKitGUILibrary
             this.labelUserFile.AutoSize = true;
             this.labelUserFile.Location = new System.Drawing.Point(12, 17);
             this.labelUserFile.Name = "labelUserFile";
-            this.labelUserFile.Size = new System.Drawing.Size(150, 13);
-            this.labelUserFile.TabIndex = 0;
             this.labelUserFile.Text = "Load a configuration file:";
             // 
             // buttonBrowse
@@ -49,14 +47,11 @@ namespace EVKitGUILibrary
             this.labelConfigFiles.AutoSize = true;
             this.labelConfigFiles.Location = new System.Drawing.Point(12, 50);
             this.labelConfigFiles.Name = "labelConfigFiles";
-            this.labelConfigFiles.Size = new System.Drawing.Size(160, 13);
-            this.labelConfigFiles.TabIndex = 2;
             this.labelConfigFiles.Text = "Or load an embedded configuration:";
             // 
             // ADIComboBoxConfigFiles
             // 
             this.ADIComboBoxConfigFiles.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ADIComboBoxConfigFiles.FormattingEnabled = true;
             this.ADIComboBoxConfigFiles.Location = new System.Drawing.Point(15, 70);
             this.ADIComboBoxConfigFiles.Name = "ADIComboBoxConfigFiles";
             this.ADIComboBoxConfigFiles.Size = new System.Drawing.Size(200, 21);

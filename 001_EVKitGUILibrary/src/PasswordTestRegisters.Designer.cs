@@ -28,8 +28,6 @@ namespace EVKitGUILibrary
             this.labelPassword.AutoSize = true;
             this.labelPassword.Location = new System.Drawing.Point(12, 15);
             this.labelPassword.Name = "labelPassword";
-            this.labelPassword.Size = new System.Drawing.Size(56, 13);
-            this.labelPassword.TabIndex = 0;
             this.labelPassword.Text = "Password:";
             // 
             // textBoxPassword

@@ -46,8 +46,6 @@ namespace EVKitGUILibrary
             this.labelSearch.AutoSize = true;
             this.labelSearch.Location = new System.Drawing.Point(4, 8);
             this.labelSearch.Name = "labelSearch";
-            this.labelSearch.Size = new System.Drawing.Size(44, 13);
-            this.labelSearch.TabIndex = 0;
             this.labelSearch.Text = "Search:";
             // 
             // textBoxSearch
