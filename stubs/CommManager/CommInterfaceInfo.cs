@@ -11,6 +11,7 @@ namespace CommManager
 
         public CommInterfaceType Type { get; }
         public string SerialNumber { get; }
-        public bool HasFPGA { get; set; }
+        /// <summary>Whether the board carries an FPGA; the simulated board has none.</summary>
+        public bool HasFPGA { get; }
     }
 }

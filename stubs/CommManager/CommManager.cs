@@ -11,9 +11,6 @@ using RegisterMapTypes;
 
 namespace CommManager
 {
-    /// <summary>Tells that the MCLK frequency of the active board changed.</summary>
-    public delegate void MCLKChangedHandler(double frequency);
-
     public class CommManager
     {
         #region Simulated board
@@ -78,8 +75,8 @@ namespace CommManager
         public event EventHandler BoardsChanged;
 #pragma warning restore CS0067
 
-        /// <summary>Raised when the MCLK frequency of the active board changes.</summary>
-        public event MCLKChangedHandler ActiveMCLKChanged;
+        /// <summary>Raised with the new frequency, in Hz, when the MCLK frequency of the active board changes.</summary>
+        public event Action<double> ActiveMCLKChanged;
 
         private void OnBoardMclkChanged(CommInterfaceType boardType, double frequency)
         {

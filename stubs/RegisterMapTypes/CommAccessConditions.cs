@@ -7,17 +7,19 @@ namespace RegisterMapTypes
 {
     public class CommAccessCondition
     {
+        /// <param name="inactiveValue">
+        /// The field's value outside the access. Not kept: the GUI puts back the register value it
+        /// read before the access instead.
+        /// </param>
         public CommAccessCondition(string bitFieldName, int activeValue, int inactiveValue)
         {
             BitFieldName = bitFieldName;
             ActiveValue = activeValue;
-            InactiveValue = inactiveValue;
         }
 
         public string BitFieldName { get; }
         /// <summary>The value the field must hold while the registers are accessed.</summary>
         public int ActiveValue { get; }
-        public int InactiveValue { get; }
     }
 
     /// <summary>Conditions that apply to a group of registers.</summary>
