@@ -11,17 +11,15 @@ namespace AUDINT3Interface
     {
         private readonly AUDINT3 board;
         private readonly SupplyLimits limits;
-        private readonly bool displayDefaultControlRegister;
 
         /// <param name="board">The AUDINT3 board the window is for.</param>
         /// <param name="limits">The limits of the supplies the board gives the device.</param>
-        /// <param name="displayDefaultControlRegister">Whether the maker's window shows its default control register; this stand-in only reports it.</param>
+        /// <param name="displayDefaultControlRegister">Whether the maker's window shows its default control register; this stand-in has none.</param>
         public MainForm(AUDINT3 board, SupplyLimits limits, bool displayDefaultControlRegister)
         {
             InitializeComponent();
             this.board = board;
             this.limits = limits;
-            this.displayDefaultControlRegister = displayDefaultControlRegister;
             ShowBoard();
         }
 
@@ -40,8 +38,7 @@ namespace AUDINT3Interface
                 "AUDINT3 board" + (board.SerialNumber.Length > 0 ? ", S/N " + board.SerialNumber : ", not connected"),
                 $"MCLK: {mclk} Hz",
                 $"DVDD: {limits.DVDD}",
-                $"AVDD: {limits.AVDD}",
-                "Default control register display: " + (displayDefaultControlRegister ? "on" : "off"));
+                $"AVDD: {limits.AVDD}");
         }
     }
 }

@@ -2,15 +2,14 @@
 // AUDINT3 board gives the device, for its advanced window.
 namespace AUDINT3Comms
 {
-    /// <summary>The limits of one supply, in volts. Not limited until set.</summary>
+    /// <summary>The upper limit of one supply, in volts. Not limited until set.</summary>
     public class SupplyLimit
     {
-        public double min;
         public double max = double.PositiveInfinity;
 
         public override string ToString()
         {
-            return double.IsPositiveInfinity(max) ? $"{min} V and up" : $"{min} V to {max} V";
+            return double.IsPositiveInfinity(max) ? "not limited" : $"up to {max} V";
         }
     }
 

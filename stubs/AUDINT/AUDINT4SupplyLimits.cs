@@ -2,24 +2,8 @@
 // AUDINT4 board gives the device, for its advanced window.
 namespace AUDINT4Comms
 {
-    /// <summary>The limits of one supply, in volts. Not limited until set.</summary>
-    public class SupplyLimit
+    /// <summary>The same supplies, DVDD and AVDD, as the AUDINT3 board's.</summary>
+    public class SupplyLimits : AUDINT3Comms.SupplyLimits
     {
-        public double min;
-        public double max = double.PositiveInfinity;
-
-        public override string ToString()
-        {
-            return double.IsPositiveInfinity(max) ? $"{min} V and up" : $"{min} V to {max} V";
-        }
-    }
-
-    public class SupplyLimits
-    {
-        /// <summary>Digital supply.</summary>
-        public SupplyLimit DVDD { get; } = new SupplyLimit();
-
-        /// <summary>Analog supply.</summary>
-        public SupplyLimit AVDD { get; } = new SupplyLimit();
     }
 }
