@@ -18,7 +18,7 @@ namespace RegisterMapTypes
 
     /// <summary>
     /// A field in one register, or (with Parts) a field split over several registers; then
-    /// RegisterAddress, Offset and RegisterName are those of the part holding the lowest bits.
+    /// Register and Offset are those of the part holding the lowest bits.
     /// </summary>
     public class BitField : IBitField
     {
@@ -30,9 +30,9 @@ namespace RegisterMapTypes
         public long ResetValue { get; internal set; }
         public AccessType AccessType { get; internal set; }
         public AudienceLevel AudienceLevel { get; internal set; }
-        public int RegisterAddress { get; internal set; }
+        public int RegisterAddress => Register.Address;
         public int Offset { get; internal set; }
-        public string RegisterName { get; internal set; }
+        public string RegisterName => Register.Name;
 
         public long Value => Parts == null ? (Register.Value >> Offset) & ((1L << Width) - 1) : Parts.Sum(x => x.Value << x.Low);
 

@@ -29,8 +29,6 @@ namespace RegisterMapTypes
         private readonly RegMapResources resources;
         private readonly HashSet<int> testRegisters;
         private readonly List<string> pdpXmls = new List<string>();
-        private readonly List<int> testAddresses = new List<int>();
-        private readonly List<int> nonTestAddresses = new List<int>();
         private bool customerFacingNames;
 
         #region Constructors
@@ -47,6 +45,8 @@ namespace RegisterMapTypes
             this.testRegisters = new HashSet<int>(testRegisters ?? new List<int>());
             this.pdpXmls.AddRange(pdpXmls);
             customerFacingNames = useCustomerFacingNames;
+            ExcludedRegisters = Entries(this.resources.rsExclusions).Select(x => (int)Number(x.Value.ToString())).ToList();
+            Restrictions = Entries(this.resources.rsRestrictions).ToDictionary(x => (string)x.Key, x => (int)Number(x.Value.ToString()));
             Build();
         }
 
@@ -54,7 +54,8 @@ namespace RegisterMapTypes
 
         #region Properties
 
-        // The collections are refilled, not replaced, when a file is added or replaced.
+        // Registers, BitFields and IRQBitFields are refilled, not replaced, when a file is added or
+        // replaced.
 
         /// <summary>Address to Register, in ascending address order.</summary>
         public Dictionary<int, IRegister> Registers { get; } = new Dictionary<int, IRegister>();
@@ -63,15 +64,15 @@ namespace RegisterMapTypes
         /// <summary>Interrupt NAME to display text, for the interrupts whose NAME_RAW field the map holds.</summary>
         public Dictionary<string, string> IRQBitFields { get; } = new Dictionary<string, string>();
         /// <summary>Restricting field name to the value at which it locks the restricted controls.</summary>
-        public Dictionary<string, int> Restrictions { get; } = new Dictionary<string, int>();
+        public Dictionary<string, int> Restrictions { get; }
         public CommAccessConditionsList WriteRegisterConditions { get; } = new CommAccessConditionsList();
         public CommAccessConditionsList ReadRegisterConditions { get; } = new CommAccessConditionsList();
         public IEnumerable<int> AllRegisterAddresses => Registers.Keys;
-        public IEnumerable<int> TestRegisterAddresses => testAddresses;
-        public IEnumerable<int> NonTestRegisterAddresses => nonTestAddresses;
-        public List<int> ExcludedRegisters { get; } = new List<int>();
+        public IEnumerable<int> TestRegisterAddresses => Registers.Keys.Where(testRegisters.Contains);
+        public IEnumerable<int> NonTestRegisterAddresses => Registers.Keys.Where(x => !testRegisters.Contains(x));
+        public List<int> ExcludedRegisters { get; }
         /// <summary>Registers with no read-write field: read-only status and write-only command registers.</summary>
-        public List<int> RegistersToSkipInBatchWrite { get; } = new List<int>();
+        public IEnumerable<int> RegistersToSkipInBatchWrite => Registers.Values.Cast<Register>().Where(x => !x.Fields.Any(y => y.AccessType == AccessType.ReadWrite)).Select(x => x.Address);
         public AddressWidth RegisterAddressWidth => Registers.Keys.Any(x => x > 0xFF) ? AddressWidth.Bits16 : AddressWidth.Bits8;
 
         #endregion
@@ -169,17 +170,11 @@ namespace RegisterMapTypes
                     ResetValue = parts.Sum(x => x.ResetValue << x.Low),
                     AccessType = lowest.AccessType,
                     AudienceLevel = lowest.AudienceLevel,
-                    RegisterAddress = lowest.RegisterAddress,
-                    Offset = lowest.Offset,
-                    RegisterName = lowest.RegisterName
+                    Register = lowest.Register,
+                    Offset = lowest.Offset
                 };
             }
 
-            Refill(testAddresses, Registers.Keys.Where(testRegisters.Contains));
-            Refill(nonTestAddresses, Registers.Keys.Where(x => !testRegisters.Contains(x)));
-            Refill(RegistersToSkipInBatchWrite, registers.Values.Where(x => !x.Fields.Any(y => y.AccessType == AccessType.ReadWrite)).Select(x => x.Address));
-            Refill(ExcludedRegisters, Entries(resources.rsExclusions).Select(x => (int)Number(x.Value.ToString())).OrderBy(x => x));
-            Refill(Restrictions, Entries(resources.rsRestrictions).Select(x => new KeyValuePair<string, int>((string)x.Key, (int)Number(x.Value.ToString()))));
             Refill(IRQBitFields, Entries(resources.rsIRQBFs)
                 .Where(x => BitFields.ContainsKey(x.Key + "_RAW"))
                 .OrderBy(x => ((BitField)BitFields[x.Key + "_RAW"]).RegisterAddress)
@@ -196,8 +191,6 @@ namespace RegisterMapTypes
                 : new BitField();
             field.Name = part.Success ? ((BitFieldFragment)field).BaseName + name.Substring(part.Groups[1].Length) : rename(name);
             field.Register = register;
-            field.RegisterAddress = register.Address;
-            field.RegisterName = register.Name;
             field.Offset = (int)Number((string)fieldXml.Element(ns + "bitOffset"));
             field.Width = (int)Number((string)fieldXml.Element(ns + "bitWidth"));
             field.ResetValue = (register.ResetValue >> field.Offset) & ((1L << field.Width) - 1);
