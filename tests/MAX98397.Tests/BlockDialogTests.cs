@@ -56,12 +56,7 @@ namespace MAX98397.Tests
 
         private static Control Control(FormDiagramHZ31 diagram, string form, string control)
         {
-            return (Control)RunningProgram.Field(BlockDiagramTests.Open(diagram, form), control);
-        }
-
-        private static void ReadAll(RunningProgram program)
-        {
-            program.Ui(() => program.Control<Button>("buttonReadAll").PerformClick());
+            return (Control)RunningProgram.Field(RunningProgram.OpenBlock(diagram, form), control);
         }
 
         private static long Field(string name) => EVKitGUI.DUTRegMap.BitFields[name].Value;
@@ -87,9 +82,9 @@ namespace MAX98397.Tests
                 ("AMPForm", "ADIComboBoxGAINMAX", 8, "SPK_GAIN_MAX", 8, 0x2091, 8),
                 ("IVADCForm", "ADIComboBoxSR", 5, "IVADC_SR", 5, 0x20E0, 5),
             };
-            using (var program = new RunningProgram(BlockDiagramTests.Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                FormDiagramHZ31 diagram = BlockDiagramTests.Diagram(program);
+                FormDiagramHZ31 diagram = program.Diagram;
                 foreach (var change in changes)
                 {
                     program.Ui(() => Set(Control(diagram, change.Form, change.Control), change.Setting));
@@ -103,7 +98,7 @@ namespace MAX98397.Tests
                 {
                     program.SetDevice(change.Address, 0);
                 }
-                ReadAll(program);
+                program.Click("buttonReadAll");
                 foreach (var change in changes)
                 {
                     Assert.Equal(0, program.Ui(() => Field(change.Field)));
@@ -116,9 +111,9 @@ namespace MAX98397.Tests
         [Fact]
         public void VolumeMuteWritesCode255AndShowsMute()
         {
-            using (var program = new RunningProgram(BlockDiagramTests.Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                FormDiagramHZ31 diagram = BlockDiagramTests.Diagram(program);
+                FormDiagramHZ31 diagram = program.Diagram;
                 program.Ui(() => Set(Control(diagram, "VOLForm", "ADIHTrackBarDVOL"), 160));
                 program.Ui(() => Set(Control(diagram, "VOLForm", "ADICheckBoxMUTE"), 1));
                 Assert.Equal(0xFF, program.Device(0x2090));
@@ -135,17 +130,17 @@ namespace MAX98397.Tests
         [Fact]
         public void ReadAllShowsThresholdsAndDhtModesInOpenDialogs()
         {
-            using (var program = new RunningProgram(BlockDiagramTests.Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                FormDiagramHZ31 diagram = BlockDiagramTests.Diagram(program);
-                program.Ui(() => { BlockDiagramTests.Open(diagram, "THERMForm"); BlockDiagramTests.Open(diagram, "DHTForm"); });
+                FormDiagramHZ31 diagram = program.Diagram;
+                program.Ui(() => { RunningProgram.OpenBlock(diagram, "THERMForm"); RunningProgram.OpenBlock(diagram, "DHTForm"); });
                 // Thermal codes 0..100 are 50..150 degrees; every code above 100 means 150.
                 program.SetDevice(0x2020, 120);
                 program.SetDevice(0x2022, 30);
                 // DHT: one mode bit; with it set, a limiter threshold alone is mode 2.
                 program.SetDevice(0x20D2, 1);
                 program.SetDevice(0x20D1, 3);
-                ReadAll(program);
+                program.Click("buttonReadAll");
                 Assert.Equal("150\u00B0C", program.Ui(() => Control(diagram, "THERMForm", "ADIComboBoxTW1").Text));
                 Assert.Equal("80\u00B0C", program.Ui(() => Control(diagram, "THERMForm", "ADIComboBoxTS").Text));
                 Assert.True(program.Ui(() => ((RadioButton)Control(diagram, "DHTForm", "ADIRadioButtonSLLMode")).Checked));
@@ -154,7 +149,7 @@ namespace MAX98397.Tests
                 program.Ui(() => Set(Control(diagram, "DHTForm", "ADIRadioButtonDRCMode"), 1));
                 Assert.Equal(0, program.Device(0x20D1));
                 program.SetDevice(0x20D4, 2);
-                ReadAll(program);
+                program.Click("buttonReadAll");
                 Assert.True(program.Ui(() => ((RadioButton)Control(diagram, "DHTForm", "ADIRadioButtonDRCMode")).Checked));
                 Assert.False(program.Ui(() => Control(diagram, "DHTForm", "ADIComboBoxLIMTHRESH").Enabled));
             }
@@ -163,10 +158,10 @@ namespace MAX98397.Tests
         [Fact]
         public void MeasAdcReadsShowVoltsAndDegrees()
         {
-            using (var program = new RunningProgram(BlockDiagramTests.Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                FormDiagramHZ31 diagram = BlockDiagramTests.Diagram(program);
-                program.Ui(() => BlockDiagramTests.Open(diagram, "BPEForm"));
+                FormDiagramHZ31 diagram = program.Diagram;
+                program.Ui(() => RunningProgram.OpenBlock(diagram, "BPEForm"));
                 program.SetDevice(0x20B9, 0x01); // VBAT code 400
                 program.SetDevice(0x20BA, 0x90);
                 program.SetDevice(0x20BB, 0x01); // temperature code 277
@@ -186,9 +181,9 @@ namespace MAX98397.Tests
         [Fact]
         public void ToneDcInVoltsReachesAllThreeRegisters()
         {
-            using (var program = new RunningProgram(BlockDiagramTests.Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                FormDiagramHZ31 diagram = BlockDiagramTests.Diagram(program);
+                FormDiagramHZ31 diagram = program.Diagram;
                 // Full scale is 2.98V at SPK_GAIN_MAX 0; half of it negative is code 0xC00001.
                 program.Ui(() => Type(Control(diagram, "PlaybackForm", "textBoxTONEDC"), "-1.49V"));
                 Assert.Equal(new byte[] { 0xC0, 0x00, 0x01 }, new[] { program.Device(0x2084), program.Device(0x2085), program.Device(0x2086) });
@@ -206,18 +201,18 @@ namespace MAX98397.Tests
         [Fact]
         public void GlobalEnableLocksOnlyTheRestrictedControls()
         {
-            using (var program = new RunningProgram(BlockDiagramTests.Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                FormDiagramHZ31 diagram = BlockDiagramTests.Diagram(program);
+                FormDiagramHZ31 diagram = program.Diagram;
                 string[] controls = { "AMPForm.ADIComboBoxGAINMAX", "CMONForm.ADIToggleButtonEN", "CMONForm.ADIComboBoxCMON_ERRTOL",
                     "PlaybackForm.ADIToggleButtonTGEN", "PlaybackForm.ADICheckBoxDITHEN" };
                 bool[] Enabled() => program.Ui(() => controls.Select(name => name.Split('.'))
                     .Select(name => Control(diagram, name[0], name[1]).Enabled).ToArray());
 
                 Assert.Equal(new[] { true, true, true, true, true }, Enabled());
-                program.Ui(() => program.Control<Button>("buttonSWEN1").PerformClick());
+                program.Click("buttonSWEN1");
                 Assert.Equal(new[] { false, false, true, false, true }, Enabled());
-                program.Ui(() => program.Control<Button>("buttonSWEN0").PerformClick());
+                program.Click("buttonSWEN0");
                 Assert.Equal(new[] { true, true, true, true, true }, Enabled());
             }
         }

@@ -32,16 +32,15 @@ namespace MAX98397.Tests
 
                 program.Ui(() => ReadRegister(program, "0x2010"));
                 Assert.Contains("Address: 0x2010  Data: 0x5A", Log(program));
-                program.Ui(() => program.Gui.buttonSWEN1.PerformClick());
+                program.Click("buttonSWEN1");
                 Assert.Contains("Register written to MAX98397 ... Successful\n\tAddress: 0x210F  Data: 0x01", Log(program));
 
-                program.Ui(() => program.Control<Button>("ADIButtonClearCommLog").PerformClick());
+                program.Click("ADIButtonClearCommLog");
                 Assert.Equal("", Log(program));
 
-                ToolStripMenuItem view = program.Control<ToolStripMenuItem>("communicationLogToolStripMenuItem");
-                program.Ui(() => view.PerformClick());
+                program.Click("communicationLogToolStripMenuItem");
                 Assert.DoesNotContain(logPage, program.Ui(() => tabs.TabPages.Cast<TabPage>().ToList()));
-                program.Ui(() => view.PerformClick());
+                program.Click("communicationLogToolStripMenuItem");
                 Assert.Contains(logPage, program.Ui(() => tabs.TabPages.Cast<TabPage>().ToList()));
             }
         }

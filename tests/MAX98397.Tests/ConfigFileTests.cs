@@ -11,30 +11,29 @@ namespace MAX98397.Tests
 {
     public class ConfigFileTests
     {
-        internal const string Board = "AUDINT4:0x70,0x72";
         private const int AmpVolCtrl = 0x2090, IntEn1 = 0x2010;
 
         [Fact]
         public void SavedControlFileLoadsBackIntoDevicesMapAndOpenDialog()
         {
-            string path = Dialogs.TempPath();
-            using (var program = new RunningProgram(Board))
+            string path = RunningProgram.TempPath();
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 program.SetDevice(AmpVolCtrl, 0x3C, 0x70);
                 program.SetDevice(IntEn1, 0x0C, 0x72);
-                program.UiAnswering(() => program.Control<ToolStripMenuItem>("saveCtrl").PerformClick(), dialog => Dialogs.ChooseFile(dialog, path, "Save"));
+                program.Click("saveCtrl", RunningProgram.ChooseFile(path));
                 Assert.Equal("File Save Complete", program.Status(StatusStripMessageType.Alert));
                 program.SetDevice(AmpVolCtrl, 0, 0x70);
                 program.SetDevice(IntEn1, 0, 0x72);
 
-                var diagram = program.Ui(() => (FormDiagramHZ31)program.Gui.splitContainerDiagramTab.Panel1.Controls[0]);
-                program.Ui(() => RunningProgram.Call(diagram, "pictureBoxDiag_Click", diagram.pictureBoxVolume, EventArgs.Empty));
+                FormDiagramHZ31 diagram = program.Diagram;
+                program.Ui(() => RunningProgram.OpenBlock(diagram, "VOLForm"));
                 bool embeddedChoice = true;
-                program.UiAnswering(() => program.Control<ToolStripMenuItem>("loadSettingsToolStripMenuItem").PerformClick(), form =>
+                program.Click("loadSettingsToolStripMenuItem", form =>
                 {
                     var loadForm = (LoadConfigForm)form;
                     embeddedChoice = loadForm.ADIComboBoxConfigFiles.Enabled || loadForm.ADIButtonPreLoad.Enabled;
-                    Dialogs.OnNextDialog(dialog => Dialogs.ChooseFile(dialog, path + ".98397", "Open"));
+                    RunningProgram.OnNextDialog(RunningProgram.ChooseFile(path + ".98397"));
                     RunningProgram.Press(loadForm, "Browse...");
                 });
 
@@ -51,9 +50,9 @@ namespace MAX98397.Tests
         [Fact]
         public void DroppedFileIsLoaded()
         {
-            string path = Dialogs.TempPath();
+            string path = RunningProgram.TempPath();
             File.WriteAllText(path, ConfigFile(Device(0x70, 0x00, AmpVolCtrl, 0x3C) + Device(0x72, 0x00, AmpVolCtrl, 0x11)));
-            using (var program = new RunningProgram(Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { path }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
                 program.Ui(() => RunningProgram.Call(program.Gui, "OnDragDrop", drop));
@@ -73,7 +72,7 @@ namespace MAX98397.Tests
                 "<ConfigFile><GUIVersion>1</GUIVersion><SWMaster /></ConfigFile>",
                 ConfigFile(Device(0x70, 0x00, AmpVolCtrl, 0x3C) + Device(0x72, 0x00, AmpVolCtrl, 0x1FF)),
             };
-            using (var program = new RunningProgram(Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 foreach (string text in broken)
                 {
@@ -111,7 +110,7 @@ namespace MAX98397.Tests
         {
             // Both devices read RevID 0x00 at connect; only the file's 0x70 differs.
             string file = ConfigFile(Device(0x70, 0x42, AmpVolCtrl, 0x3C) + Device(0x72, 0x00, AmpVolCtrl, 0x11));
-            using (var program = new RunningProgram(Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 program.Ui(() => program.Gui.RevIDMismatchOnConfigLoad = action);
                 string caption = null;
@@ -139,36 +138,6 @@ namespace MAX98397.Tests
             var stream = new MemoryStream();
             Assert.True(ConfigTranslator.WriteConfigFile(stream, data));
             return Encoding.UTF8.GetString(stream.ToArray());
-        }
-    }
-
-    /// <summary>Answers dialogs opened from within a dialog, and Mono's file dialogs.</summary>
-    internal static class Dialogs
-    {
-        public static string TempPath() => Path.Combine(Path.GetTempPath(), "evkit-" + Guid.NewGuid().ToString("N"));
-
-        /// <summary>On the UI thread, before the step that opens it: runs answer on the next modal dialog to show.</summary>
-        public static void OnNextDialog(Action<Form> answer)
-        {
-            List<Form> shown = Application.OpenForms.Cast<Form>().Where(form => form.Visible).ToList();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible && !shown.Contains(form));
-                if (dialog != null)
-                {
-                    timer.Dispose();
-                    answer(dialog);
-                }
-            };
-            timer.Start();
-        }
-
-        /// <summary>Types the path into the file-name box of Mono's file dialog and presses its Open or Save button.</summary>
-        public static void ChooseFile(Form fileDialog, string path, string button)
-        {
-            RunningProgram.Find<ComboBox>(fileDialog).First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            RunningProgram.Press(fileDialog, button);
         }
     }
 }

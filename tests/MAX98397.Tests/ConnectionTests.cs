@@ -26,13 +26,13 @@ namespace MAX98397.Tests
                 Button connect = program.Control<Button>("buttonConnect");
                 ToolStripMenuItem connectItem = program.Control<ToolStripMenuItem>("connectToolStripMenuItem");
 
-                program.Ui(() => program.Control<ToolStripMenuItem>("disconnectToolStripMenuItem").PerformClick());
+                program.Click("disconnectToolStripMenuItem");
                 Assert.Equal("Connect", program.Ui(() => connect.Text));
                 Assert.True(program.Ui(() => connectItem.Enabled));
                 Assert.Equal("Demo Mode", program.Status(StatusStripMessageType.Alert));
                 Assert.Equal(8, Addresses(program).Length);
 
-                program.Ui(() => connect.PerformClick());
+                program.Click("buttonConnect");
                 Assert.Equal("Disconnect", program.Ui(() => connect.Text));
                 Assert.False(program.Ui(() => connectItem.Enabled));
                 Assert.Equal(new[] { "0x70", "0x72" }, Addresses(program));
@@ -64,8 +64,8 @@ namespace MAX98397.Tests
                 program.SetDevice(0x22BE, 0x12);
                 program.SetDevice(0x22BD, 0x34);
 
-                program.Ui(() => program.Control<ToolStripMenuItem>("readRevIDToolStripMenuItem").PerformClick());
-                program.Ui(() => program.Control<ToolStripMenuItem>("readDevIDToolStripMenuItem").PerformClick());
+                program.Click("readRevIDToolStripMenuItem");
+                program.Click("readDevIDToolStripMenuItem");
 
                 Assert.Equal("MAX98397, RevID (0x42)", program.Status(StatusStripMessageType.Hardware));
                 Assert.Equal(new byte[] { 0x42, 0x12, 0x34 },
@@ -80,7 +80,7 @@ namespace MAX98397.Tests
             {
                 ComboBox list = program.Control<ComboBox>("comboBoxActiveDeviceAddress");
                 program.Ui(() => list.SelectedItem = "0x72");
-                program.Ui(() => program.Gui.buttonSWEN1.PerformClick());
+                program.Click("buttonSWEN1");
 
                 Assert.Equal(1, program.Device(0x210F, 0x72));
                 Assert.Equal(0, program.Device(0x210F, 0x70));
@@ -94,7 +94,7 @@ namespace MAX98397.Tests
             {
                 program.SetDevice(0x00, 0x19, 0x90);
                 program.SetDevice(0x01, 0x80, 0x90);
-                program.Ui(() => program.Gui.buttonReadTemp.PerformClick());
+                program.Click("buttonReadTemp");
                 Assert.Equal(25.5f + "°C", program.Ui(() => program.Control<TextBox>("textBoxTemp").Text));
             }
         }

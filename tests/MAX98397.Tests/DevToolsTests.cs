@@ -12,40 +12,6 @@ namespace MAX98397.Tests
     {
         private static readonly string Desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 
-        /// <summary>Answers Mono's file dialog (a form with a file-name box and a Save/Open button).</summary>
-        private static Action<Form> Choose(string path) => dialog =>
-        {
-            RunningProgram.Find<ComboBox>(dialog).First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            ((Button)dialog.AcceptButton).PerformClick();
-        };
-
-        private static void Click(RunningProgram program, string item, Action<Form> answer = null)
-        {
-            Action click = () => program.Control<ToolStripMenuItem>(item).PerformClick();
-            if (answer == null)
-                program.Ui(click);
-            else
-                program.UiAnswering(click, answer);
-        }
-
-        /// <summary>Answers the next modal dialog, one other than current, once it shows.</summary>
-        private static void AnswerNext(Form current, Action<Form> answer)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible && form != current);
-                if (dialog != null)
-                {
-                    timer.Dispose();
-                    answer(dialog);
-                }
-            };
-            timer.Start();
-        }
-
-        private static string TempFile(string extension) => Path.Combine(Path.GetTempPath(), "t" + Guid.NewGuid().ToString("N") + extension);
-
         /// <summary>
         /// Runs a step that writes into folders named as the program names them (Desktop + "\\" + ...:
         /// Mono maps the backslashes only under MONO_IOMAP=all), then removes the files and the
@@ -77,7 +43,7 @@ namespace MAX98397.Tests
         [Fact]
         public void TestModeShowsTheToolsThatWriteTheTables()
         {
-            string bitFields = TempFile(".csv"), registers = TempFile(".csv");
+            string bitFields = RunningProgram.TempPath(".csv"), registers = RunningProgram.TempPath(".csv");
             using (var program = new RunningProgram())
             {
                 ToolStripMenuItem tools = program.Control<ToolStripMenuItem>("toolsDevToolStripMenuItem");
@@ -85,8 +51,8 @@ namespace MAX98397.Tests
                 program.Ui(() => program.Gui.ShowGUITestMode());
                 Assert.True(program.Ui(() => tools.Available));
 
-                Click(program, "generateBitFieldTableToolStripMenuItem", Choose(bitFields));
-                Click(program, "generateMaskInfoToolStripMenuItem", Choose(registers));
+                program.Click("generateBitFieldTableToolStripMenuItem", RunningProgram.ChooseFile(bitFields));
+                program.Click("generateMaskInfoToolStripMenuItem", RunningProgram.ChooseFile(registers));
 
                 string[] table = File.ReadAllLines(bitFields);
                 Assert.Equal("Bit Field Name,Register Name,Register Address,Width,Offset,POR,Access Type", table[0]);
@@ -105,16 +71,16 @@ namespace MAX98397.Tests
         [Fact]
         public void GeneratedBitFieldTableConvertsToAnIpXactThatRegMapReadsBack()
         {
-            string table = TempFile(".csv");
+            string table = RunningProgram.TempPath(".csv");
             string folder = Desktop + "\\Converted_BFTableFiles";
             string converted = folder + "\\" + Path.GetFileNameWithoutExtension(table) + ".xml";
             using (var program = new RunningProgram())
             {
                 program.Ui(() => program.Gui.ShowGUITestMode());
-                Click(program, "generateBitFieldTableToolStripMenuItem", Choose(table));
+                program.Click("generateBitFieldTableToolStripMenuItem", RunningProgram.ChooseFile(table));
                 OnDesktop(new[] { Desktop, folder }, new[] { converted }, () =>
                 {
-                    Click(program, "convertBFTableToRegMapFileToolStripMenuItem", Choose(table));
+                    program.Click("convertBFTableToRegMapFileToolStripMenuItem", RunningProgram.ChooseFile(table));
                     // Register names without the table's quotes, reset values with each field at its offset.
                     Assert.Equal(program.Ui(() => Describe(EVKitGUI.DUTRegMap)), Describe(new RegMap(File.ReadAllText(converted), false, null, null)));
                 });
@@ -125,7 +91,7 @@ namespace MAX98397.Tests
         [Fact]
         public void ConverterRefusesATableWithAnUnknownAccessType()
         {
-            string table = TempFile(".csv");
+            string table = RunningProgram.TempPath(".csv");
             File.WriteAllLines(table, new[] { "Bit Field Name,Register Name,Register Address,Width,Offset,POR,Access Type", "EN,ENABLE,0x20FF,1,0,0x0,RW1C" });
             string folder = Desktop + "\\Converted_BFTableFiles";
             string converted = folder + "\\" + Path.GetFileNameWithoutExtension(table) + ".xml";
@@ -134,14 +100,14 @@ namespace MAX98397.Tests
                 OnDesktop(new[] { Desktop, folder }, new[] { converted }, () =>
                 {
                     bool refused = false;
-                    Click(program, "convertBFTableToRegMapFileToolStripMenuItem", dialog =>
+                    program.Click("convertBFTableToRegMapFileToolStripMenuItem", dialog =>
                     {
-                        AnswerNext(dialog, box =>
+                        RunningProgram.OnNextDialog(box =>
                         {
                             refused = true;
                             RunningProgram.Press(box, "OK");
                         });
-                        Choose(table)(dialog);
+                        RunningProgram.ChooseFile(table)(dialog);
                     });
                     Assert.True(refused);
                     Assert.False(File.Exists(converted));
@@ -164,9 +130,9 @@ namespace MAX98397.Tests
                 OnDesktop(new[] { Desktop, folder, folder + "\\Register_Definition", folder + "\\Register_Map", folder + "\\GUI_Revision_History" },
                     new[] { header, map, history }, () =>
                 {
-                    Click(program, "exportToolStripMenuItem");
-                    Click(program, "exportIPXACTXMLToRegMapFileToolStripMenuItem");
-                    Click(program, "exportRevisionHistoryFileToolStripMenuItem");
+                    program.Click("exportToolStripMenuItem");
+                    program.Click("exportIPXACTXMLToRegMapFileToolStripMenuItem");
+                    program.Click("exportRevisionHistoryFileToolStripMenuItem");
 
                     string text = File.ReadAllText(header);
                     Assert.StartsWith("/*\r\n*  MAX98397.h\r\n", text);

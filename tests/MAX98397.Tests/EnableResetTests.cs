@@ -17,12 +17,12 @@ namespace MAX98397.Tests
         [Fact]
         public void EnButtonsWriteEnAndTurnTheLamp()
         {
-            using (var program = new RunningProgram("AUDINT4:0x70,0x72"))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                program.Ui(() => program.Gui.buttonSWEN1.PerformClick());
+                program.Click("buttonSWEN1");
                 Assert.Equal(0x01, program.Device(0x210F));
                 Assert.True(LampGreen(program));
-                program.Ui(() => program.Gui.buttonSWEN0.PerformClick());
+                program.Click("buttonSWEN0");
                 Assert.Equal(0x00, program.Device(0x210F));
                 Assert.False(LampGreen(program));
             }
@@ -31,9 +31,9 @@ namespace MAX98397.Tests
         [Fact]
         public void ResetWritesRstToSwReset()
         {
-            using (var program = new RunningProgram("AUDINT4:0x70,0x72"))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                program.Ui(() => program.Control<Button>("ADIButtonReset").PerformClick());
+                program.Click("ADIButtonReset");
                 Assert.Equal(0x01, program.Device(0x2000));
             }
         }
@@ -43,12 +43,12 @@ namespace MAX98397.Tests
         {
             using (var program = new RunningProgram())
             {
-                program.Ui(() => program.Gui.buttonSWEN1.PerformClick());
+                program.Click("buttonSWEN1");
                 Assert.True(LampGreen(program));
-                program.Ui(() => program.Control<ToolStripMenuItem>("resetToolStripMenuItem").PerformClick());
+                program.Click("resetToolStripMenuItem");
                 Assert.All(EVKitGUI.DUTRegMap.Registers.Values, register => Assert.Equal(0, register.Value));
                 Assert.False(LampGreen(program));
-                var panel = InterruptPanelTests.Panel(program);
+                var panel = program.Panel;
                 Assert.DoesNotContain(true, program.Ui(() => RunningProgram.Find<CheckBox>(panel).Select(box => box.Checked).ToArray()));
             }
         }

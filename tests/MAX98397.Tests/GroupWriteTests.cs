@@ -12,7 +12,7 @@ namespace MAX98397.Tests
         [Fact]
         public void GroupWriteModeWithTheActiveDeviceDisablesReadsUntilTurnedOff()
         {
-            using (var program = new RunningProgram(ConfigFileTests.Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 string[] listed = null;
                 SetGroupMode(program, true, form =>
@@ -32,7 +32,7 @@ namespace MAX98397.Tests
         [Fact]
         public void ReadsStayOnForADeviceOutsideTheGroupAndGoOffForOneInIt()
         {
-            using (var program = new RunningProgram(ConfigFileTests.Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 SetGroupMode(program, true, form => RunningProgram.Find<CheckedListBox>(form).Single().SetItemChecked(1, true));
                 Assert.Equal(ReadsOn, Reads(program));
@@ -45,7 +45,7 @@ namespace MAX98397.Tests
         /// <summary>Device &gt; Group Write Mode: chooses the group, sets the mode and closes the dialog.</summary>
         private static void SetGroupMode(RunningProgram program, bool on, System.Action<Form> chooseGroup = null)
         {
-            program.UiAnswering(() => program.Control<ToolStripMenuItem>("groupWriteModeToolStripMenuItem").PerformClick(), form =>
+            program.Click("groupWriteModeToolStripMenuItem", form =>
             {
                 chooseGroup?.Invoke(form);
                 RunningProgram.Find<CheckBox>(form).Single().Checked = on;

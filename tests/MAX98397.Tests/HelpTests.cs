@@ -7,8 +7,6 @@ namespace MAX98397.Tests
 {
     public class HelpTests
     {
-        private static ToolStripMenuItem Item(RunningProgram program, string name) => program.Control<ToolStripMenuItem>(name);
-
         [Fact]
         public void AboutReusesTheSplashWithAnOkButtonAgainAndAgain()
         {
@@ -17,7 +15,7 @@ namespace MAX98397.Tests
                 for (int shown = 0; shown < 2; shown++)
                 {
                     string name = null;
-                    program.UiAnswering(() => Item(program, "aboutToolStripMenuItem").PerformClick(), about =>
+                    program.Click("aboutToolStripMenuItem", about =>
                     {
                         name = ((SplashScreenForm)about).ADISplashScreen.ApplicationName;
                         RunningProgram.Press(about, "OK");
@@ -32,7 +30,7 @@ namespace MAX98397.Tests
         {
             using (var program = new RunningProgram())
             {
-                ToolStripMenuItem notes = Item(program, "releaseNotesToolStripMenuItem");
+                ToolStripMenuItem notes = program.Control<ToolStripMenuItem>("releaseNotesToolStripMenuItem");
                 string Shown() => program.Ui(() =>
                 {
                     notes.PerformClick();
@@ -55,7 +53,7 @@ namespace MAX98397.Tests
             using (var program = new RunningProgram())
             {
                 string caption = null;
-                ToolStripItem help = program.Ui(() => Item(program, "helpToolStripMenuItem").DropDownItems["viewHelpToolStripMenuItem"]);
+                ToolStripItem help = program.Ui(() => program.Control<ToolStripMenuItem>("helpToolStripMenuItem").DropDownItems["viewHelpToolStripMenuItem"]);
                 program.UiAnswering(() => help.PerformClick(), box =>
                 {
                     caption = box.Text;
@@ -70,13 +68,13 @@ namespace MAX98397.Tests
         {
             using (var program = new RunningProgram())
             {
-                ToolStripMenuItem links = Item(program, "internalLinksToolStripMenuItem");
+                ToolStripMenuItem links = program.Control<ToolStripMenuItem>("internalLinksToolStripMenuItem");
                 Assert.False(program.Ui(() => links.Available));
                 program.Ui(() => program.Gui.ShowGUITestMode());
                 Assert.Equal(new[] { "JIRA", "Board Tracker", "Register Map", "EVKit Hardware" },
                     program.Ui(() => links.Available ? links.DropDownItems.Cast<ToolStripItem>().Select(x => x.Text).ToArray() : null));
 
-                program.Ui(() => program.Control<Button>("ADIButtonHideTest").PerformClick());
+                program.Click("ADIButtonHideTest");
                 Assert.False(program.Ui(() => links.Available));
             }
         }

@@ -15,18 +15,16 @@ namespace MAX98397.Tests
         private static Stream ConfigWithMclk(double mclk) => new MemoryStream(Encoding.UTF8.GetBytes("<ConfigFile><GUIVersion>1.0.0.0</GUIVersion>" +
             $"<MCLK>{mclk}</MCLK><AUDINT /><SWMaster /><Device Address=\"0x70\"><Register Address=\"0x2010\" Value=\"0x01\" /></Device></ConfigFile>"));
 
-        private static ToolStripMenuItem Item(RunningProgram program, string name) => program.Control<ToolStripMenuItem>(name);
-
         [Fact]
         public void InterfaceMenuListsTheBoardCheckedAndClickingSelectsIt()
         {
-            using (var program = new RunningProgram("AUDINT4:0x70,0x72"))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                ToolStripMenuItem board = program.Ui(() => Item(program, "interfaceSelectionToolStripMenuItem").DropDownItems.Cast<ToolStripMenuItem>().Single());
+                ToolStripMenuItem board = program.Ui(() => program.Control<ToolStripMenuItem>("interfaceSelectionToolStripMenuItem").DropDownItems.Cast<ToolStripMenuItem>().Single());
                 Assert.Equal($"{CommInterfaceType.AUDINT4}, S/N:SIM0001", program.Ui(() => board.Text));
                 Assert.True(program.Ui(() => board.Checked));
-                Assert.True(program.Ui(() => Item(program, "audioInterface4AdvancedUsersToolStripMenuItem").Available));
-                Assert.False(program.Ui(() => Item(program, "audioInterface3AdvancedUsersToolStripMenuItem").Available));
+                Assert.True(program.Ui(() => program.Control<ToolStripMenuItem>("audioInterface4AdvancedUsersToolStripMenuItem").Available));
+                Assert.False(program.Ui(() => program.Control<ToolStripMenuItem>("audioInterface3AdvancedUsersToolStripMenuItem").Available));
 
                 program.Board.SelectActiveInterface(CommInterfaceType.None, "", Protocol.I2C);
                 program.Ui(() => board.PerformClick());
@@ -40,15 +38,14 @@ namespace MAX98397.Tests
         {
             using (var program = new RunningProgram("AUDINT4:0x70"))
             {
-                ToolStripMenuItem item = Item(program, "audioInterface4AdvancedUsersToolStripMenuItem");
                 Func<Form> window = () => Application.OpenForms.OfType<AUDINT4Interface.MainForm>().Single(form => form.Visible);
-                program.Ui(() => item.PerformClick());
-                program.Ui(() => item.PerformClick());
+                program.Click("audioInterface4AdvancedUsersToolStripMenuItem");
+                program.Click("audioInterface4AdvancedUsersToolStripMenuItem");
                 Form first = program.Ui(window);
 
                 program.Ui(() => first.Close());
                 Assert.True(first.IsDisposed);
-                program.Ui(() => item.PerformClick());
+                program.Click("audioInterface4AdvancedUsersToolStripMenuItem");
                 Assert.NotSame(first, program.Ui(window));
             }
         }
@@ -64,7 +61,7 @@ namespace MAX98397.Tests
                 Assert.Equal(12288000, mclk);
 
                 program.Ui(() => program.Board.AUDINT4.SetMclkFrequency(24576000, ref mclk));
-                program.Ui(() => program.Control<Button>("buttonReadAll").PerformClick());
+                program.Click("buttonReadAll");
                 object diagram = RunningProgram.Field(program.Gui, "blockDiagramForm");
                 Assert.Equal(24576000d, program.Ui(() => typeof(BlockDiagramForm)
                     .GetProperty("MCLKFrequency", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(diagram)));
@@ -76,8 +73,8 @@ namespace MAX98397.Tests
         {
             using (var program = new RunningProgram("AUDINT3:0x70"))
             {
-                Assert.Empty(program.Ui(() => Item(program, "interfaceSelectionToolStripMenuItem").DropDownItems));
-                Assert.False(program.Ui(() => Item(program, "audioInterface3AdvancedUsersToolStripMenuItem").Available));
+                Assert.Empty(program.Ui(() => program.Control<ToolStripMenuItem>("interfaceSelectionToolStripMenuItem").DropDownItems));
+                Assert.False(program.Ui(() => program.Control<ToolStripMenuItem>("audioInterface3AdvancedUsersToolStripMenuItem").Available));
                 Assert.Equal("Demo Mode", program.Status(StatusStripMessageType.Alert));
 
                 bool loaded = true;

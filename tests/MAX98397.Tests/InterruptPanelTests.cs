@@ -7,9 +7,6 @@ namespace MAX98397.Tests
 {
     public class InterruptPanelTests
     {
-        internal static InterruptRawStateFlagEnClrForm Panel(RunningProgram program) =>
-            program.Ui(() => (InterruptRawStateFlagEnClrForm)program.Gui.splitContainerDiagramTab.Panel2.Controls[0]);
-
         /// <summary>Whether the RAW, STATE and FLAG lamps of the first interrupt (Thermal Warning 1 Begin) are lit.</summary>
         internal static bool[] FirstRowLamps(RunningProgram program, Form panel) => program.Ui(() =>
             RunningProgram.Find<PictureBox>(panel).Take(3).Select(lamp => lamp.Image == RunningProgram.Field(typeof(InterruptRawStateFlagEnClrForm), "lampOn")).ToArray());
@@ -21,9 +18,9 @@ namespace MAX98397.Tests
         [Fact]
         public void ReadShowsTheDeviceAndEnableAndClearWriteIt()
         {
-            using (var program = new RunningProgram("AUDINT4:0x70,0x72"))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                var panel = Panel(program);
+                var panel = program.Panel;
                 program.SetDevice(0x2001, 0x01);
                 program.SetDevice(0x200B, 0x01);
                 Press(program, panel, "Read");
@@ -49,7 +46,7 @@ namespace MAX98397.Tests
         {
             using (var program = new RunningProgram())
             {
-                var panel = Panel(program);
+                var panel = program.Panel;
                 Press(program, panel, "Read");
                 // INT_EN1 resets to 0x02: Thermal Shutdown Begin is enabled.
                 Assert.Equal(new[] { false, true, false }, Enables(program, panel).Take(3));

@@ -10,23 +10,21 @@ namespace MAX98397.Tests
 {
     public class ReadWriteAllTests
     {
-        private const string Board = "AUDINT4:0x70,0x72";
-
         [Fact]
         public void ReadAllBringsTheDeviceIntoMapTabDialogAndPanel()
         {
-            using (var program = new RunningProgram(Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 ComboBox warning1 = RegisterMapTests.OpenThermDialog(program);
                 DataGridView grid = RegisterMapTests.Grid(program, "Control Registers");
                 program.SetDevice(0x2020, 0x2A);
                 program.SetDevice(0x2001, 0x01);
-                program.Ui(() => program.Control<Button>("buttonReadAll").PerformClick());
+                program.Click("buttonReadAll");
                 Assert.Equal("Read All Successful", program.Status(StatusStripMessageType.Alert));
                 Assert.Equal(0x2A, EVKitGUI.DUTRegMap.Registers[0x2020].Value);
                 Assert.Equal("0x2A", program.Ui(() => RegisterMapTests.ValueCell(grid, "THERM_WARN_THRESH").Value));
                 Assert.Equal("92°C", program.Ui(() => warning1.Text));
-                Assert.True(InterruptPanelTests.FirstRowLamps(program, InterruptPanelTests.Panel(program))[0]);
+                Assert.True(InterruptPanelTests.FirstRowLamps(program, program.Panel)[0]);
             }
         }
 
@@ -38,14 +36,14 @@ namespace MAX98397.Tests
         [Fact]
         public void WriteAllWritesReadWriteRegistersWithEnOffAroundThem()
         {
-            using (var program = new RunningProgram(Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
-                program.Ui(() => program.Gui.buttonSWEN1.PerformClick());
+                program.Click("buttonSWEN1");
                 program.SetDevice(0x2020, 0x11);
                 program.SetDevice(0x2000, 0x5A);
                 var log = program.Control<RichTextBox>("richTextBoxLog");
                 int start = program.Ui(() => log.TextLength);
-                program.Ui(() => program.Control<ToolStripMenuItem>("writeAllToolStripMenuItem").PerformClick());
+                program.Click("writeAllToolStripMenuItem");
 
                 List<(int Address, int Value)> writes = Writes(program.Ui(() => log.Text.Substring(start)));
                 Assert.Equal((0x210F, 0x00), writes.First());
@@ -68,7 +66,7 @@ namespace MAX98397.Tests
             using (var program = new RunningProgram())
             {
                 program.Ui(() => program.Gui.ShowGUITestMode());
-                program.Ui(() => program.Control<Button>("buttonWriteAll").PerformClick());
+                program.Click("buttonWriteAll");
                 Assert.Equal("Write All Successful", program.Status(StatusStripMessageType.Alert));
             }
         }

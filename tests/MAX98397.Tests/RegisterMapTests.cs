@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using EVKitGUILibrary;
 using Xunit;
 
 namespace MAX98397.Tests
@@ -26,12 +25,8 @@ namespace MAX98397.Tests
         /// <summary>Opens the THERM block dialog from the diagram and returns its first warning threshold box.</summary>
         internal static ComboBox OpenThermDialog(RunningProgram program)
         {
-            return program.Ui(() =>
-            {
-                var diagram = (FormDiagramHZ31)program.Gui.splitContainerDiagramTab.Panel1.Controls[0];
-                RunningProgram.Call(diagram, "pictureBoxDiag_Click", diagram.pictureBoxTHERM, EventArgs.Empty);
-                return (ComboBox)RunningProgram.Field(Application.OpenForms.OfType<THERMForm>().Single(form => form.Owner == program.Gui), "ADIComboBoxTW1");
-            });
+            FormDiagramHZ31 diagram = program.Diagram;
+            return program.Ui(() => (ComboBox)RunningProgram.Field(RunningProgram.OpenBlock(diagram, "THERMForm"), "ADIComboBoxTW1"));
         }
 
         private static void Enter(DataGridView grid, string name, string text)
@@ -45,7 +40,7 @@ namespace MAX98397.Tests
         [Fact]
         public void EditingAFieldWritesTheActiveDeviceAndTheOpenDialogShowsIt()
         {
-            using (var program = new RunningProgram("AUDINT4:0x70,0x72"))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 ComboBox warning1 = OpenThermDialog(program);
                 DataGridView grid = Grid(program, "Control Registers");
@@ -60,7 +55,7 @@ namespace MAX98397.Tests
                 program.Ui(() => Enter(grid, "EN", "1"));
                 program.Ui(() => Enter(grid, "THERMWARN1_BGN_EN", "1"));
                 Assert.True(program.Ui(() => program.Gui.buttonSWEN1.Font.Bold));
-                var panel = InterruptPanelTests.Panel(program);
+                var panel = program.Panel;
                 Assert.True(program.Ui(() => RunningProgram.Find<CheckBox>(panel).First().Checked));
             }
         }
@@ -71,13 +66,12 @@ namespace MAX98397.Tests
             using (var program = new RunningProgram())
             {
                 DataGridView grid = Grid(program, "Control Registers");
-                var searchBar = program.Control<ToolStripMenuItem>("searchBarToolStripMenuItem");
                 var search = program.Ui(() => (TextBox)RunningProgram.Field(grid.FindForm(), "textBoxSearch"));
-                program.Ui(() => searchBar.PerformClick());
+                program.Click("searchBarToolStripMenuItem");
                 Assert.True(program.Ui(() => search.Visible));
                 program.Ui(() => search.Text = "global");
                 Assert.Equal(new[] { "GLOBAL_EN", "EN" }, program.Ui(() => Names(grid)));
-                program.Ui(() => searchBar.PerformClick());
+                program.Click("searchBarToolStripMenuItem");
                 Assert.False(program.Ui(() => search.Visible));
                 Assert.Contains("THERMWARN1_THRESH", program.Ui(() => Names(grid)));
             }

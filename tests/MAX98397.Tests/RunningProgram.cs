@@ -17,6 +17,9 @@ namespace MAX98397.Tests
     /// </summary>
     internal sealed class RunningProgram : IDisposable
     {
+        /// <summary>The board most tests use: an AUDINT4 with amplifiers at 0x70 and 0x72.</summary>
+        public const string TwoAmplifiers = "AUDINT4:0x70,0x72";
+
         private static readonly TimeSpan Patience = TimeSpan.FromSeconds(60);
         private readonly Thread uiThread;
 
@@ -92,6 +95,18 @@ namespace MAX98397.Tests
             return (T)Gui.EndInvoke(result);
         }
 
+        /// <summary>Clicks the button or menu item of the main window that the field name holds.</summary>
+        /// <param name="answer">When given, runs on the modal dialog that the click opens.</param>
+        public void Click(string name, Action<Form> answer = null)
+        {
+            object item = Field(Gui, name);
+            Action click = item is Button button ? (Action)button.PerformClick : ((ToolStripItem)item).PerformClick;
+            if (answer == null)
+                Ui(click);
+            else
+                UiAnswering(click, answer);
+        }
+
         /// <summary>
         /// Runs a step that opens a modal dialog; answer runs on the dialog once it shows.
         /// </summary>
@@ -99,19 +114,60 @@ namespace MAX98397.Tests
         {
             Ui(() =>
             {
-                var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (sender, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible);
-                    if (dialog != null)
-                    {
-                        timer.Dispose();
-                        answer(dialog);
-                    }
-                };
-                timer.Start();
+                OnNextDialog(answer);
                 step();
             });
+        }
+
+        /// <summary>
+        /// A step on the UI thread, taken before the step that opens a dialog (also from within
+        /// an answer, for a dialog the answered one opens): runs answer on the next modal dialog
+        /// to show.
+        /// </summary>
+        public static void OnNextDialog(Action<Form> answer)
+        {
+            var shown = Application.OpenForms.Cast<Form>().Where(form => form.Visible).ToList();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible && !shown.Contains(form));
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// The answer to Mono's file dialog: types path into its file-name box and presses its
+        /// Open or Save button.
+        /// </summary>
+        public static Action<Form> ChooseFile(string path) => dialog =>
+        {
+            Find<ComboBox>(dialog).First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
+        };
+
+        /// <summary>A new file name in the temporary folder.</summary>
+        public static string TempPath(string extension = "") => System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evkit-" + Guid.NewGuid().ToString("N") + extension);
+
+        /// <summary>The block diagram on the first tab.</summary>
+        public FormDiagramHZ31 Diagram => Ui(() => (FormDiagramHZ31)Gui.splitContainerDiagramTab.Panel1.Controls[0]);
+
+        /// <summary>The interrupt panel beside the block diagram.</summary>
+        public InterruptRawStateFlagEnClrForm Panel => Ui(() => (InterruptRawStateFlagEnClrForm)Gui.splitContainerDiagramTab.Panel2.Controls[0]);
+
+        /// <summary>
+        /// Clicks the block that opens the dialog formName, as the user does, and returns the
+        /// dialog. A step on the UI thread. A picture box has no PerformClick: its OnClick is called.
+        /// </summary>
+        public static Form OpenBlock(FormDiagramHZ31 diagram, string formName)
+        {
+            PictureBox block = Find<PictureBox>(diagram).First(box => (string)box.Tag == formName);
+            Call(block, "OnClick", EventArgs.Empty);
+            return Application.OpenForms.Cast<Form>().Single(form => form.Name == formName && form.Owner == diagram.TopLevelControl);
         }
 
         /// <summary>Clicks the button of a dialog whose caption (without the mnemonic) is text.</summary>

@@ -18,8 +18,8 @@ namespace MAX98397.Tests
         public void PasswordShowsTestModeWhoseDeviceButtonsEnterAndExitAndHideHidesIt()
         {
             SetPassword("letmein");
-            string path = Dialogs.TempPath();
-            using (var program = new RunningProgram(ConfigFileTests.Board))
+            string path = RunningProgram.TempPath();
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 program.UiAnswering(() => PressCtrlT(program), form =>
                 {
@@ -29,21 +29,21 @@ namespace MAX98397.Tests
                 Assert.Equal(new[] { true, true, true, true, true }, TestModeShown(program));
 
                 program.Ui(() => program.Control<ComboBox>("comboBoxActiveDeviceAddress").SelectedItem = "0x72");
-                program.Ui(() => program.Control<Button>("ADIButtonEnterTestMode").PerformClick());
+                program.Click("ADIButtonEnterTestMode");
                 Assert.Equal("Test Mode Activated (Device: 0x72)", program.Status(StatusStripMessageType.Alert));
                 Assert.Contains("Address: 0x22BF  Data: 0x54", program.Ui(() => program.Control<RichTextBox>("richTextBoxLog").Text));
                 Assert.Equal(0x4D, program.Device(RevID, 0x72));
                 Assert.Equal(0x00, program.Device(RevID, 0x70));
 
                 program.SetDevice(RevID, 0x42, 0x72);
-                program.Ui(() => program.Control<Button>("ADIButtonExitTestMode").PerformClick());
+                program.Click("ADIButtonExitTestMode");
                 Assert.Equal("Test Mode Deactivated (Device: 0x72)", program.Status(StatusStripMessageType.Alert));
                 Assert.Equal(0x42, program.Ui(() => ((Dictionary<byte, byte>)RunningProgram.Field(program.Gui, "dict_I2C_ADDR_TO_REVID"))[0x72]));
 
-                program.UiAnswering(() => program.Control<ToolStripMenuItem>("saveCtrlAndTest").PerformClick(), dialog => Dialogs.ChooseFile(dialog, path, "Save"));
+                program.Click("saveCtrlAndTest", RunningProgram.ChooseFile(path));
                 Assert.True(File.Exists(path + ".98397t"));
 
-                program.Ui(() => program.Control<Button>("ADIButtonHideTest").PerformClick());
+                program.Click("ADIButtonHideTest");
                 Assert.Equal(new[] { false, false, false, false, false }, TestModeShown(program));
             }
             File.Delete(path + ".98397t");
@@ -56,12 +56,12 @@ namespace MAX98397.Tests
         public void WrongOrUnsetPasswordKeepsTestModeLocked(string password, string entry)
         {
             SetPassword(password);
-            using (var program = new RunningProgram(ConfigFileTests.Board))
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
             {
                 string warning = null;
                 program.UiAnswering(() => PressCtrlT(program), form =>
                 {
-                    Dialogs.OnNextDialog(box =>
+                    RunningProgram.OnNextDialog(box =>
                     {
                         warning = box.GetType().Name + ": " + box.Text;
                         RunningProgram.Press(box, "OK");
