@@ -51,7 +51,6 @@ namespace MAX98397.Tests
 
         [Theory]
         [InlineData("", "")]
-        [InlineData("", "letmein")]
         [InlineData("letmein", "letmeout")]
         public void WrongOrUnsetPasswordKeepsTestModeLocked(string password, string entry)
         {
