@@ -42,7 +42,7 @@ namespace MAX98397.Tests
                 Assert.Equal(0x3C, program.Device(AmpVolCtrl, 0x70));
                 Assert.Equal(0x0C, program.Device(IntEn1, 0x72));
                 Assert.Equal(0x3C, program.Ui(() => EVKitGUI.DUTRegMap.Registers[AmpVolCtrl].Value));
-                Assert.Equal("-30.0dB", program.Ui(() => Application.OpenForms.OfType<VOLForm>().Single().labelVolume.Text));
+                Assert.Equal("-30.0dB", program.Ui(() => Application.OpenForms.OfType<VOLForm>().Single(form => form.Owner == program.Gui).labelVolume.Text));
             }
             File.Delete(path + ".98397");
         }

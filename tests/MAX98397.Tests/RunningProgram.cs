@@ -211,7 +211,7 @@ namespace MAX98397.Tests
         public void Dispose()
         {
             // Mono keeps the hidden dialogs of a closed main window among the open forms.
-            Ui(() => Application.OpenForms.Cast<Form>().Where(form => form != Gui).ToList().ForEach(form => form.Dispose()));
+            Ui(() => Application.OpenForms.Cast<Form>().Where(form => form.Owner == Gui).ToList().ForEach(form => form.Dispose()));
             Ui(() => Gui.Close());
             uiThread.Join(Patience);
             Environment.SetEnvironmentVariable("EVKIT_SIM_BOARD", null);
