@@ -132,8 +132,11 @@ namespace EVKitGUILibrary
                     break;
 
                 case TextBoxBase textBox:
-                    textBox.Leave += handler;
-                    textBox.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Enter) handler(sender, e); };
+                    // Enter, or leaving the box after the user changed its text, is an edit. The
+                    // user's change flag is cleared first, so leaving after Enter writes nothing.
+                    EventHandler edit = (sender, e) => { textBox.Modified = false; handler(sender, e); };
+                    textBox.Leave += (sender, e) => { if (textBox.Modified) edit(sender, e); };
+                    textBox.KeyDown += (sender, e) => { if (e.KeyCode == Keys.Enter) edit(sender, e); };
                     break;
 
                 case ButtonBase button:

@@ -522,7 +522,9 @@ namespace EVKitGUILibrary
             Comm_ReadBytesAndLog(RegisterSpace.Main, new List<int>() { 0x00, 0x01 }, out List<(int RegisterAddress, byte Value)> lRegValues, 0x90);
             // The high byte is read as signed whole degrees and the low byte adds 1/256 °C steps.
             // For example, 0x19 and 0x80 give 25 + 128/256 = 25.5 °C, and 0xFF and 0x00 give -1.0
-            // °C. Indexing assumes both bytes come back in request order.
+            // °C. With fewer than two bytes back (demo mode, or no sensor answers) the box stays as
+            // it is.
+            if (lRegValues.Count < 2) return;
             float temp2 = (sbyte)lRegValues[0].Item2;
             temp2 += lRegValues[1].Item2 / 256F;
             textBoxTemp.Text = temp2.ToString() + "°C";

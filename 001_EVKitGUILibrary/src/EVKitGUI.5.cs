@@ -655,6 +655,9 @@ namespace EVKitGUILibrary
 
         private bool Comm_WriteByteAndLog(RegisterSpace registerSpace, int regAddress, byte regValue, byte devAddress = 255)
         {
+            // In group write mode a write for the active device goes to each device of the write group.
+            if (devAddress == 255 && registerSpace == RegisterSpace.DUT && groupWriteModeForm.GroupModeEnabled && groupWriteModeForm.GroupAddresses.Contains(ActiveCommAddress))
+                return groupWriteModeForm.GroupAddresses.Aggregate(true, (ok, address) => Comm_WriteByteAndLog(registerSpace, regAddress, regValue, address) && ok);
             bool success = true;
             if (OTPRemapRegisters != null && OTPRemapRegisters.Contains((byte)regAddress))
             {
@@ -683,6 +686,8 @@ namespace EVKitGUILibrary
 
         private bool Comm_WriteBytesAndLog(RegisterSpace registerSpace, List<(int, byte)> regData, byte devAddress = 255)
         {
+            if (devAddress == 255 && registerSpace == RegisterSpace.DUT && groupWriteModeForm.GroupModeEnabled && groupWriteModeForm.GroupAddresses.Contains(ActiveCommAddress))
+                return groupWriteModeForm.GroupAddresses.Aggregate(true, (ok, address) => Comm_WriteBytesAndLog(registerSpace, regData, address) && ok);
             if (devAddress == 255)
             {
                 devAddress = ActiveCommAddress;

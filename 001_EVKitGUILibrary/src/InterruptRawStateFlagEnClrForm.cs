@@ -77,6 +77,8 @@ namespace EVKitGUILibrary
                 toolTip.SetToolTip(clear, "Write " + irq.Key + "_CLR = 1");
                 clear.Click += (sender, e) =>
                 {
+                    // NAME_CLR fields are write-only and read back 0: the write carries this row's bit alone.
+                    FieldNames("_CLR").ForEach(name => EVKitGUI.DUTRegMap.SetBitField(name, 0));
                     RaiseBitFieldChanged(row.Name + "_CLR", 1);
                     UpdatePanel();
                 };

@@ -199,6 +199,26 @@ namespace MAX98397.Tests
         }
 
         [Fact]
+        public void LeavingTheDcBoxWritesOnlyWhatTheUserTyped()
+        {
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
+            {
+                program.SetDevice(0x2091, 12); // SPK_GAIN_MAX 12: full scale is 11.88V
+                program.SetDevice(0x2084, 0x40);
+                program.Click("buttonReadAll");
+                FormDiagramHZ31 diagram = program.Diagram;
+                TextBox box = program.Ui(() => (TextBox)Control(diagram, "PlaybackForm", "textBoxTONEDC"));
+                Assert.Equal("5.94V", program.Ui(() => box.Text));
+                program.Ui(() => RunningProgram.Call(box, "OnLeave", System.EventArgs.Empty));
+                Assert.Equal(new byte[] { 0x40, 0x00, 0x00 }, new[] { program.Device(0x2084), program.Device(0x2085), program.Device(0x2086) });
+
+                // Typing sets the box's change flag; leaving then writes the typed level.
+                program.Ui(() => { box.Text = "3"; box.Modified = true; RunningProgram.Call(box, "OnLeave", System.EventArgs.Empty); });
+                Assert.Equal(new byte[] { 0x20, 0x52, 0xBF }, new[] { program.Device(0x2084), program.Device(0x2085), program.Device(0x2086) });
+            }
+        }
+
+        [Fact]
         public void GlobalEnableLocksOnlyTheRestrictedControls()
         {
             using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))

@@ -98,5 +98,17 @@ namespace MAX98397.Tests
                 Assert.Equal(25.5f + "°C", program.Ui(() => program.Control<TextBox>("textBoxTemp").Text));
             }
         }
+
+        [Fact]
+        public void ReadTempWithNoBytesBackLeavesTheBox()
+        {
+            using (var program = new RunningProgram())
+            {
+                string before = program.Ui(() => program.Control<TextBox>("textBoxTemp").Text);
+                program.Click("buttonReadTemp");
+                Assert.Equal(before, program.Ui(() => program.Control<TextBox>("textBoxTemp").Text));
+                Assert.True(program.Ui(() => program.Gui.Visible));
+            }
+        }
     }
 }

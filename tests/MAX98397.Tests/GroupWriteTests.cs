@@ -42,6 +42,23 @@ namespace MAX98397.Tests
             }
         }
 
+        [Fact]
+        public void AnEditReachesEveryDeviceOfTheGroupAndNoOther()
+        {
+            using (var program = new RunningProgram("AUDINT4:0x70,0x72,0x74"))
+            {
+                SetGroupMode(program, true, form =>
+                {
+                    CheckedListBox devices = RunningProgram.Find<CheckedListBox>(form).Single();
+                    devices.SetItemChecked(0, true);
+                    devices.SetItemChecked(1, true);
+                });
+                DataGridView grid = RegisterMapTests.Grid(program, "Control Registers");
+                program.Ui(() => RegisterMapTests.Enter(grid, "SPK_VOL", "77"));
+                Assert.Equal(new byte[] { 0x77, 0x77, 0x00 }, new[] { program.Device(0x2090, 0x70), program.Device(0x2090, 0x72), program.Device(0x2090, 0x74) });
+            }
+        }
+
         /// <summary>Device &gt; Group Write Mode: chooses the group, sets the mode and closes the dialog.</summary>
         private static void SetGroupMode(RunningProgram program, bool on, System.Action<Form> chooseGroup = null)
         {

@@ -28,7 +28,11 @@ namespace MAX98397.Tests
 
                 program.Ui(() => RunningProgram.Find<CheckBox>(panel).First().Checked = true);
                 Assert.Equal(0x01, program.Device(0x2010));
-                program.Ui(() => RunningProgram.Find<Button>(panel).Where(b => b.Text == "Clr").ElementAt(1).PerformClick());
+                // A row's Clr writes its own CLR bit alone, also after another row's or Clear All.
+                void Clear(int row) => program.Ui(() => RunningProgram.Find<Button>(panel).Where(b => b.Text == "Clr").ElementAt(row).PerformClick());
+                Clear(0);
+                Assert.Equal(0x01, program.Device(0x2015));
+                Clear(1);
                 Assert.Equal(0x02, program.Device(0x2015));
 
                 Press(program, panel, "Enable All");
@@ -38,6 +42,8 @@ namespace MAX98397.Tests
                 Assert.Equal(0x00, program.Device(0x2010));
                 Press(program, panel, "Clear All");
                 Assert.Equal(0xFF, program.Device(0x2015));
+                Clear(8); // Speaker Overcurrent, the first interrupt of INT_FLAG_CLR2
+                Assert.Equal(0x01, program.Device(0x2016));
             }
         }
 

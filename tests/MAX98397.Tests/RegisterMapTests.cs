@@ -29,7 +29,7 @@ namespace MAX98397.Tests
             return program.Ui(() => (ComboBox)RunningProgram.Field(RunningProgram.OpenBlock(diagram, "THERMForm"), "ADIComboBoxTW1"));
         }
 
-        private static void Enter(DataGridView grid, string name, string text)
+        internal static void Enter(DataGridView grid, string name, string text)
         {
             grid.CurrentCell = ValueCell(grid, name);
             grid.BeginEdit(true);
