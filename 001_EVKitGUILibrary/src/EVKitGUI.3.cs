@@ -210,7 +210,7 @@ namespace EVKitGUILibrary
 
             // In group write mode reads stay disabled and the method returns early. The
             // group-address label and the interrupt read state are left as they were.
-            if (groupWriteModeForm.GroupModeEnabled && groupWriteModeForm.GroupAddresses.Contains(ActiveCommAddress))
+            if (GroupWriteModeHoldsActiveDevice)
             {
                 labelGroupConfig.Visible = true;
                 ADIButtonRead.Enabled = false;

@@ -653,10 +653,13 @@ namespace EVKitGUILibrary
             return success;
         }
 
+        /// <summary>Group write mode is on and its group holds the active device.</summary>
+        private bool GroupWriteModeHoldsActiveDevice => groupWriteModeForm.GroupModeEnabled && groupWriteModeForm.GroupAddresses.Contains(ActiveCommAddress);
+
         private bool Comm_WriteByteAndLog(RegisterSpace registerSpace, int regAddress, byte regValue, byte devAddress = 255)
         {
             // In group write mode a write for the active device goes to each device of the write group.
-            if (devAddress == 255 && registerSpace == RegisterSpace.DUT && groupWriteModeForm.GroupModeEnabled && groupWriteModeForm.GroupAddresses.Contains(ActiveCommAddress))
+            if (devAddress == 255 && registerSpace == RegisterSpace.DUT && GroupWriteModeHoldsActiveDevice)
                 return groupWriteModeForm.GroupAddresses.Aggregate(true, (ok, address) => Comm_WriteByteAndLog(registerSpace, regAddress, regValue, address) && ok);
             bool success = true;
             if (OTPRemapRegisters != null && OTPRemapRegisters.Contains((byte)regAddress))
@@ -686,7 +689,7 @@ namespace EVKitGUILibrary
 
         private bool Comm_WriteBytesAndLog(RegisterSpace registerSpace, List<(int, byte)> regData, byte devAddress = 255)
         {
-            if (devAddress == 255 && registerSpace == RegisterSpace.DUT && groupWriteModeForm.GroupModeEnabled && groupWriteModeForm.GroupAddresses.Contains(ActiveCommAddress))
+            if (devAddress == 255 && registerSpace == RegisterSpace.DUT && GroupWriteModeHoldsActiveDevice)
                 return groupWriteModeForm.GroupAddresses.Aggregate(true, (ok, address) => Comm_WriteBytesAndLog(registerSpace, regData, address) && ok);
             if (devAddress == 255)
             {
