@@ -199,14 +199,15 @@ namespace EVKitGUILibrary
                 return;
             }
 
-            foreach (byte devID in devIDs)
+            for (int i = 0; i < devIDs.Count; i++)
             {
+                byte devID = devIDs[i];
                 if ((devID != 0xFF)) //DEV ADDRESS NOT PRESENT
                 {
-                    DUTRegMap.SetRegister(DevIDAddresses[devIDs.IndexOf(devID)], devID);
+                    DUTRegMap.SetRegister(DevIDAddresses[i], devID);
                     registerMapForms?.Where(x => x.RegisterSpace == CommManager.RegisterSpace.Standard)
                 .ToList()
-                .ForEach(x => x.UpdateRegisterValue(DevIDAddresses[devIDs.IndexOf(devID)]));
+                .ForEach(x => x.UpdateRegisterValue(DevIDAddresses[i]));
                     
                 }
             }
@@ -271,7 +272,7 @@ namespace EVKitGUILibrary
             {
                 if (address != 0xFF)
                 {
-                    Comm_ReadByteAndLog(CommManager.RegisterSpace.Standard, address, out byte devID);
+                    Comm_ReadByteAndLog(CommManager.RegisterSpace.Standard, address, out byte devID, devAddr);
                     if (dict_I2C_ADDR_TO_DEVID.ContainsKey(devAddr))
                     {
                         dict_I2C_ADDR_TO_DEVID[devAddr].Add(devID);
@@ -431,7 +432,7 @@ namespace EVKitGUILibrary
                     RegMaps[registerSpace].BitFields.TryGetValue(bfName, out IBitField bitfield);
                     var offset = ((BitField)bitfield).Offset;
                     var mask = ~((int)Math.Pow(2, ((BitField)bitfield).Width) - 1 << offset);
-                    var conditionValue = activeConditions.Where(x => x.BitFieldName == bfName).First().ActiveValue;
+                    var conditionValue = conditions.Where(x => x.BitFieldName == bfName).First().ActiveValue;
 
 
                     conditionedConditionBitfield[bfName] = (register.address, (byte)((register.value & mask) + (conditionValue << offset)));
@@ -485,13 +486,13 @@ namespace EVKitGUILibrary
             // Get raw register value from DUT
             foreach (var condition in RegMaps[registerSpace].ReadRegisterConditions.GetConditions(addresses))
             {
-                DUTRegMap.BitFields.TryGetValue(condition.BitFieldName, out IBitField bitfield);
+                RegMaps[registerSpace].BitFields.TryGetValue(condition.BitFieldName, out IBitField bitfield);
                 var address = (ushort)((BitField)bitfield).RegisterAddress;
                 var offset = ((BitField)bitfield).Offset;
                 // Same mask as in AddWriteConditions, e.g. width 2 and offset 3 give ~0x18.
                 var mask = ~((int)Math.Pow(2, ((BitField)bitfield).Width) - 1 << offset);
 
-                Comm_ReadByteAndLog(RegisterSpace.Standard, address, out byte registerValue);
+                Comm_ReadByteAndLog(registerSpace, address, out byte registerValue);
                 conditionedConditionBitfield[condition.BitFieldName] = (address, (byte)((registerValue & mask) + (condition.ActiveValue << offset)));
                 conditionBitfieldDefaults[condition.BitFieldName] = (address, registerValue);
             }
@@ -556,12 +557,11 @@ namespace EVKitGUILibrary
             }
 
             conditionRestores = new List<(int, byte)>();
-            // Restores come from the condition writes of the last run, matched to their saved raw
-            // values by register address. They are issued in reverse order.
-            foreach (var restoredAddress in readRegisterMap.Last().Conditions)
+            // The conditions still active at the end get their saved raw values back, in reverse
+            // order.
+            foreach (var condition in currentConditions)
             {
-                int Address = restoredAddress.Item1;
-                conditionRestores.Add(conditionBitfieldDefaults.Where(x => x.Value.Item1 == Address).First().Value);
+                conditionRestores.Add(conditionBitfieldDefaults[condition.BitFieldName]);
             }
             conditionRestores.Reverse();            
             return readRegisterMap;
@@ -610,7 +610,14 @@ namespace EVKitGUILibrary
             }
             if (args.Length > argumentPosition && Path.IsPathRooted(args[argumentPosition]))
             {
-                LoadConfigFile(File.OpenRead(args[argumentPosition]));
+                try
+                {
+                    LoadConfigFile(File.OpenRead(args[argumentPosition]));
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    WriteToStatusStrip("File Access Failed", StatusStripMessageType.Alert);
+                }
             }
         }
 

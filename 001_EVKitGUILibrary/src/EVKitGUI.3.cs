@@ -496,11 +496,9 @@ namespace EVKitGUILibrary
                         DevAddr_to_TestModeUserActivated[kvp.Key] = true;
                 else
                     DevAddr_to_TestModeUserActivated[ActiveCommAddress] = true;
+                WriteToStatusStrip(string.Format("Test Mode Activated (Device: 0x{0})", ActiveCommAddress.ToString("X2")), StatusStripMessageType.Alert);
+                pictureBoxDevTestModeState.Image = Properties.Resources.YellowStatus_15px;
             }
-            // The status text and yellow icon are set whether or not EnterDeviceTestMode returned
-            // true; only the user-activated flag depends on it.
-            WriteToStatusStrip(string.Format("Test Mode Activated (Device: 0x{0})", ActiveCommAddress.ToString("X2")), StatusStripMessageType.Alert);
-            pictureBoxDevTestModeState.Image = Properties.Resources.YellowStatus_15px;
             Application.DoEvents();
         }
 

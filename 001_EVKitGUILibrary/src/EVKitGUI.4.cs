@@ -341,7 +341,14 @@ namespace EVKitGUILibrary {
                 string fName = loadForm.userFileName;
                 // FileMode.Open requires the file to exist. The stream is disposed by the using
                 // block below.
-                configFile = new FileStream(fName, FileMode.Open);
+                try {
+                    configFile = new FileStream(fName, FileMode.Open, FileAccess.Read);
+                }
+                catch {
+                    WriteToStatusStrip("File Access Failed", StatusStripMessageType.Alert);
+                    logger.LogMessage_TimeStamp("File Load Canceled - File Access Error (" + string.Format("{0}", fName) + ")", Logger.LogAction.logMsg);
+                    return;
+                }
                 WriteToStatusStrip("File Loading", StatusStripMessageType.Alert);
                 logger.LogMessage(@"Loading Configuration File (" + string.Format("{0}", fName) + ")", Logger.LogAction.logMsg);
             }

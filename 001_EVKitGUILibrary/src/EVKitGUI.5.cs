@@ -210,6 +210,7 @@ namespace EVKitGUILibrary
                                 {
                                     busToFileAddress.Add(busAddress, -1);
                                 }
+                                mismatchForm.Dispose();
                             }
                         }
                     }
@@ -304,7 +305,7 @@ namespace EVKitGUILibrary
                         {
                             foreach (var (address, value) in registerGroup.Conditions)
                             {
-                                Comm_WriteByteAndLog(RegisterSpace.DUT, address, value);
+                                success &= Comm_WriteByteAndLog(RegisterSpace.DUT, address, value);
                             }
                             success &= Comm_WriteBytesAndLog(RegisterSpace.DUT, registerGroup.Registers.Select(x => (x.Item1, x.Item2)).ToList());
                         }
@@ -513,12 +514,14 @@ namespace EVKitGUILibrary
         private void exportRevisionHistoryFileToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Any failure, including a missing resource, ends in the catch below, with no file
-            // written and no message shown.
+            // written and the failure shown in the status strip.
             try
             {
                 // The entry assembly must embed a resource named
                 // "<ProductName>.RevisionHistory_<ProductName>.txt".
-                string revisionHistory = new StreamReader(Assembly.GetEntryAssembly().GetManifestResourceStream(Application.ProductName + ".RevisionHistory_" + Application.ProductName + ".txt")).ReadToEnd();
+                string revisionHistory;
+                using (StreamReader reader = new StreamReader(Assembly.GetEntryAssembly().GetManifestResourceStream(Application.ProductName + ".RevisionHistory_" + Application.ProductName + ".txt")))
+                    revisionHistory = reader.ReadToEnd();
                 string desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 string subFolder = "GUI_Revision_History";
                 string exportFolder = desktopPath + "\\" + Application.ProductName + "_Exported_Files\\" + subFolder;
@@ -532,6 +535,7 @@ namespace EVKitGUILibrary
             }
             catch
             {
+                WriteToStatusStrip("Revision History Export Failed", StatusStripMessageType.Alert);
             }
         }
 
@@ -552,7 +556,7 @@ namespace EVKitGUILibrary
             // into these logging methods so its own accesses are logged. Those delegates always
             // target the DUT space, and devAddress is not passed on. The sequence must not reach a
             // remapped address through them, or it re-enters this path.
-            if (OTPRemapRegisters != null && OTPRemapRegisters.Contains((byte)regAddress))
+            if (OTPRemapRegisters != null && OTPRemapRegisters.Contains(regAddress))
             {
                 I2CWriteByteAndLogMethod writeMethod = (regAddress1, regValue1, devAddress1) => Comm_WriteByteAndLog(RegisterSpace.DUT, regAddress1, regValue1, devAddress1);
                 I2CReadByteAndLogMethod readMethod = (int regAddress1, out byte regValue1, byte devAddress1) => Comm_ReadByteAndLog(RegisterSpace.DUT, regAddress1, out regValue1, devAddress1);
@@ -618,10 +622,7 @@ namespace EVKitGUILibrary
                     {
                         if (hasPendingAddresses)
                         {
-                            if (commManager.RegMapAddressWidth[RegisterSpace.DUT] == AddressWidth.Bits8)
-                            {
-                                success &= commManager.ReadRegisters(registerSpace, pendingAddresses, out batchReadData, devAddress);
-                            }
+                            success &= commManager.ReadRegisters(registerSpace, pendingAddresses, out batchReadData, devAddress);
                             regReadData.AddRange(batchReadData);
                             batchReadData.Clear();
                             pendingAddresses.Clear();
@@ -662,7 +663,7 @@ namespace EVKitGUILibrary
             if (devAddress == 255 && registerSpace == RegisterSpace.DUT && GroupWriteModeHoldsActiveDevice)
                 return groupWriteModeForm.GroupAddresses.Aggregate(true, (ok, address) => Comm_WriteByteAndLog(registerSpace, regAddress, regValue, address) && ok);
             bool success = true;
-            if (OTPRemapRegisters != null && OTPRemapRegisters.Contains((byte)regAddress))
+            if (OTPRemapRegisters != null && OTPRemapRegisters.Contains(regAddress))
             {
                 I2CWriteByteAndLogMethod writeMethod = (regAddress1, regValue1, devAddress1) => Comm_WriteByteAndLog(RegisterSpace.DUT, regAddress1, regValue1, devAddress1);
                 I2CReadByteAndLogMethod readMethod = (int regAddress1, out byte regValue1, byte devAddress1) => Comm_ReadByteAndLog(RegisterSpace.DUT, regAddress1, out regValue1, devAddress1);
@@ -766,6 +767,7 @@ namespace EVKitGUILibrary
             {
                 PasswordTestRegisters passwordForm = new PasswordTestRegisters(this);
                 passwordForm.ShowDialog(this);
+                passwordForm.Dispose();
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }

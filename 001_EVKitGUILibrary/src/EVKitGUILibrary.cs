@@ -123,7 +123,6 @@ namespace EVKitGUILibrary
                 if (bitField == null) throw new ArgumentException("Bit Field, '"+name+"', does not exist.");
                 IEnumerable<int> notFoundRegAddresses = bitField.RegisterAddresses.Where(x => !regAddresses.Contains(x));
                 regAddresses.AddRange(notFoundRegAddresses);
-                values.Add(new BitFieldNameValuePair(name, (int)bitField.Value));
             }
             // Addresses are sorted so the batch read runs in ascending register order.
             regAddresses.Sort();
@@ -133,6 +132,11 @@ namespace EVKitGUILibrary
                 RegMaps[registerSpace].SetRegister(Address, value);
                 registerMapForms?.Where(x => x.RegisterSpace == registerSpace).ToList().ForEach(x =>
                 x.UpdateRegisterValue(Address));
+            }
+            // The values are taken from the map once the device has been read into it.
+            foreach (string name in names)
+            {
+                values.Add(new BitFieldNameValuePair(name, (int)RegMaps[registerSpace].BitFields[name].Value));
             }
             return true;
         }
@@ -218,7 +222,14 @@ namespace EVKitGUILibrary
             //handling code you have defined.
             string[] FileList = (string[])e.Data.GetData(DataFormats.FileDrop);
             // Only the first dropped file is loaded, and any others are ignored.
-            LoadConfigFile(File.OpenRead(FileList[0]));
+            try
+            {
+                LoadConfigFile(File.OpenRead(FileList[0]));
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                WriteToStatusStrip("File Access Failed", StatusStripMessageType.Alert);
+            }
         }
         #endregion
 

@@ -318,12 +318,12 @@ namespace MAX98397
                     {
                         // Only a trailing or embedded "V" is stripped. Parsing uses the current
                         // culture, so the decimal separator follows the user's locale. Input that
-                        // fails with a FormatException restores the stored value. An
-                        // OverflowException is not caught here.
+                        // fails with a FormatException or an OverflowException restores the
+                        // stored value.
                         tempAmpl = Convert.ToDouble(controls_Dict[bfName].Text.Replace("V", ""));
                     }
                     // If not a valid entry, revert back to stored bit field value
-                    catch (FormatException)
+                    catch (Exception ex) when (ex is FormatException || ex is OverflowException)
                     {
                         // The rejected text is replaced by the voltage of the register's current
                         // value, so the box always shows a value the chip actually holds.

@@ -225,15 +225,15 @@ namespace MAX98397.Tests
             {
                 FormDiagramHZ31 diagram = program.Diagram;
                 string[] controls = { "AMPForm.ADIComboBoxGAINMAX", "CMONForm.ADIToggleButtonEN", "CMONForm.ADIComboBoxCMON_ERRTOL",
-                    "PlaybackForm.ADIToggleButtonTGEN", "PlaybackForm.ADICheckBoxDITHEN" };
+                    "PlaybackForm.ADIToggleButtonTGEN", "PlaybackForm.ADICheckBoxDITHEN", "IVADCForm.ADIComboBoxSR" };
                 bool[] Enabled() => program.Ui(() => controls.Select(name => name.Split('.'))
                     .Select(name => Control(diagram, name[0], name[1]).Enabled).ToArray());
 
-                Assert.Equal(new[] { true, true, true, true, true }, Enabled());
+                Assert.Equal(new[] { true, true, true, true, true, true }, Enabled());
                 program.Click("buttonSWEN1");
-                Assert.Equal(new[] { false, false, true, false, true }, Enabled());
+                Assert.Equal(new[] { false, false, true, false, true, false }, Enabled());
                 program.Click("buttonSWEN0");
-                Assert.Equal(new[] { true, true, true, true, true }, Enabled());
+                Assert.Equal(new[] { true, true, true, true, true, true }, Enabled());
             }
         }
     }

@@ -64,6 +64,29 @@ namespace MAX98397.Tests
         }
 
         [Fact]
+        public void FileThatCannotBeOpenedReportsFileAccessFailed()
+        {
+            string path = RunningProgram.TempPath(".98397");
+            File.WriteAllText(path, ConfigFile(Device(0x70, 0x00, AmpVolCtrl, 0x3C)));
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
+            using (new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                program.Click("loadSettingsToolStripMenuItem", form =>
+                {
+                    RunningProgram.OnNextDialog(RunningProgram.ChooseFile(path));
+                    RunningProgram.Press(form, "Browse...");
+                });
+                Assert.Equal("File Access Failed", program.Status(StatusStripMessageType.Alert));
+
+                var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { path }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                program.Ui(() => RunningProgram.Call(program.Gui, "OnDragDrop", drop));
+                Assert.Equal("File Access Failed", program.Status(StatusStripMessageType.Alert));
+                Assert.Equal(0, program.Device(AmpVolCtrl, 0x70));
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
         public void BrokenFileLoadsNothingAndReportsErrorReadingFile()
         {
             string[] broken =

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using EVKitGUILibrary;
@@ -23,6 +24,8 @@ namespace MAX98397.Tests
                 program.SetDevice(0x22BF, 0x41);
                 program.SetDevice(0x22BE, 0x98);
                 program.SetDevice(0x22BD, 0x97);
+                program.SetDevice(0x22BE, 0x11, 0x72);
+                program.SetDevice(0x22BD, 0x22, 0x72);
                 Button connect = program.Control<Button>("buttonConnect");
                 ToolStripMenuItem connectItem = program.Control<ToolStripMenuItem>("connectToolStripMenuItem");
 
@@ -41,6 +44,9 @@ namespace MAX98397.Tests
                 Assert.Equal("MAX98397, RevID (0x41)", program.Status(StatusStripMessageType.Hardware));
                 Assert.Equal(new byte[] { 0x41, 0x98, 0x97 },
                     program.Ui(() => new[] { 0x22BF, 0x22BE, 0x22BD }.Select(a => EVKitGUI.DUTRegMap.Registers[a].Value).ToArray()));
+                // Each device's IDs are read from that device.
+                Assert.Equal(new byte[] { 0x11, 0x22 },
+                    program.Ui(() => ((Dictionary<byte, List<byte>>)RunningProgram.Field(program.Gui, "dict_I2C_ADDR_TO_DEVID"))[0x72]));
             }
         }
 

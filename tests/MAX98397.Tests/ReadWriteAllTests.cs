@@ -29,6 +29,69 @@ namespace MAX98397.Tests
         }
 
         /// <summary>
+        /// With a remapped register among them (read through the library's remap event), the plain
+        /// registers before it are still read in one batch.
+        /// </summary>
+        [Fact]
+        public void ReadAllReadsThePlainRegistersBeforeARemappedOne()
+        {
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
+            {
+                program.Ui(() =>
+                {
+                    program.Gui.OTPRemapRegisters = new List<int> { 0x2020 };
+                    program.Gui.OTPRemapRead += (object sender, int address, out byte value, OTPRemapSequenceArgs e) => e.ReadByte(address + 1, out value, 255);
+                });
+                program.SetDevice(0x2001, 0x01);
+                program.Click("buttonReadAll");
+                Assert.Equal(0x01, EVKitGUI.DUTRegMap.Registers[0x2001].Value);
+            }
+        }
+
+        /// <summary>
+        /// A read condition set from the first register on (IVADC_DITH_EN) and one added for the
+        /// last registers (DHT_EN) are both put back once the registers are read.
+        /// </summary>
+        [Fact]
+        public void ReadAllPutsBackEveryReadConditionItApplied()
+        {
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
+            {
+                program.Ui(() =>
+                {
+                    RegMap map = EVKitGUI.DUTRegMap;
+                    map.ReadRegisterConditions.Add(new List<CommAccessCondition> { new CommAccessCondition("IVADC_DITH_EN", 1, 0) }, map.Registers.Keys);
+                    map.ReadRegisterConditions.Add(new List<CommAccessCondition> { new CommAccessCondition("DHT_EN", 1, 0) }, map.Registers.Keys.Where(a => a >= 0x2100));
+                });
+                program.SetDevice(0x20E0, 0x04);
+                program.Click("buttonReadAll");
+                Assert.Equal(0x04, program.Device(0x20E0));
+                Assert.Equal(0x00, program.Device(0x20DF));
+            }
+        }
+
+        /// <summary>
+        /// A register that holds a write condition's field (IVADC_DITH_EN) is written with its own
+        /// value where that condition does not apply, and the condition is applied around the
+        /// register it covers.
+        /// </summary>
+        [Fact]
+        public void WriteAllWritesARegisterHoldingAConditionFieldOutsideThatCondition()
+        {
+            using (var program = new RunningProgram(RunningProgram.TwoAmplifiers))
+            {
+                program.Ui(() =>
+                {
+                    EVKitGUI.DUTRegMap.WriteRegisterConditions.Add(new List<CommAccessCondition> { new CommAccessCondition("IVADC_DITH_EN", 1, 0) }, new[] { 0x20E4 });
+                    EVKitGUI.DUTRegMap.SetRegister(0x20E0, 0x05);
+                });
+                program.Click("buttonWriteAll");
+                Assert.Equal("Write All Successful", program.Status(StatusStripMessageType.Alert));
+                Assert.Equal(0x05, program.Device(0x20E0));
+            }
+        }
+
+        /// <summary>
         /// While EN is 1 the batch goes between a write of GLOBAL_EN with EN 0 and the restore of
         /// EN 1; it holds every register with a read-write field (test registers aside) and no
         /// other.
