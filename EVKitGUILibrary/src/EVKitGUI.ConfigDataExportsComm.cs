@@ -618,7 +618,7 @@ namespace EVKitGUILibrary
                 List<(int, byte)> batchReadData = new List<(int, byte)>();
                 foreach (int regAddress in regAddresses)
                 {
-                    if (OTPRemapRegisters.Contains((short)regAddress))
+                    if (OTPRemapRegisters.Contains(regAddress))
                     {
                         if (hasPendingAddresses)
                         {
@@ -704,7 +704,7 @@ namespace EVKitGUILibrary
                 List<(int, byte)> pendingRegisters = new List<(int, byte)>();
                 foreach ((int, byte) register in regData)
                 {
-                    if (OTPRemapRegisters.Contains((short)register.Item1))
+                    if (OTPRemapRegisters.Contains(register.Item1))
                     {
                         if (hasPendingRegisters)
                         {

@@ -21,7 +21,7 @@ namespace EVKitGUILibrary {
             var sf = new SaveFileDialog();
             // The extension is the product name with "MAX" removed, so a product named MAX9999
             // saves control-register files as *.9999.
-            sf.DefaultExt = Application.ProductName.ToString().Replace("MAX", "");
+            sf.DefaultExt = Application.ProductName.Replace("MAX", "");
             if (sender == saveCtrlAndTest) {
                 // Control-and-test files get an extra 't' (e.g. *.9999t). This has to happen
                 // before Filter is built below, so the filter matches the extension.
@@ -32,7 +32,7 @@ namespace EVKitGUILibrary {
                 sf.Title = "Save Configuration File - Control Registers";
             }
             sf.AddExtension = true;
-            sf.Filter = Application.ProductName.ToString() + " configuration files (*." + sf.DefaultExt + ")|*." + sf.DefaultExt;
+            sf.Filter = Application.ProductName + " configuration files (*." + sf.DefaultExt + ")|*." + sf.DefaultExt;
             sf.FilterIndex = 1;
             DialogResult dr = sf.ShowDialog();
             if (dr != DialogResult.OK) {
@@ -142,7 +142,7 @@ namespace EVKitGUILibrary {
                     else {// other revisions use custom register maps
                         // Other revisions get a temporary map built from the file returned by
                         // RaiseDUTPDPFileNeeded. DUTRegMap itself is left untouched.
-                        RegisterMapTypes.RegMap tmpDUTRegMap = new RegMap(RaiseDUTPDPFileNeeded((byte)tmpREVID), UseCustomerFacingNames, null, TestRegisters);
+                        RegisterMapTypes.RegMap tmpDUTRegMap = new RegMap(RaiseDUTPDPFileNeeded(tmpREVID), UseCustomerFacingNames, null, TestRegisters);
                         DUTDictListRegistersToRead.Add(tmpREVID,
                             tmpDUTRegMap.NonTestRegisterAddresses.ToList());
                         DUTDictListRegistersToRead[tmpREVID].RemoveAll(x => x == RevIDAddress);
@@ -169,7 +169,7 @@ namespace EVKitGUILibrary {
                 }
 
                 // The sense is the opposite of the caller's flag: true here means no bus error.
-                bool FinalErrorStatus = true; // true/final == Good, false == Bad
+                bool success = true; // true/final == Good, false == Bad
                 // Handling more than one device on the communication bus
                 if ((DUTAddressesOnBus.Count > 1) || (ActiveCommAddress == GroupCommAddress)) {
                     // if there is more than one device on the communication bus OR if GroupComm is displayed 
@@ -218,7 +218,7 @@ namespace EVKitGUILibrary {
                             }
                             // &= keeps any earlier failure. A failed read does not stop the
                             // remaining reads or devices.
-                            FinalErrorStatus &= Comm_ReadBytesAndLog(
+                            success &= Comm_ReadBytesAndLog(
                                 RegisterSpace.DUT, WithConditions.Registers.Select(x => x.Item1).ToList(),
                                 out List<(int, byte)> readregisters);
                             writtenRegisters.AddRange(readregisters);
@@ -231,7 +231,7 @@ namespace EVKitGUILibrary {
                         // enter the test mode
                         if (DUTDictListTestRegistersToRead[tmpREVID].Count > 0) {
                             EnterDeviceTestMode();
-                            FinalErrorStatus &= Comm_ReadBytesAndLog(RegisterSpace.DUT, DUTDictListTestRegistersToRead[tmpREVID], out writtenTestRegisters);
+                            success &= Comm_ReadBytesAndLog(RegisterSpace.DUT, DUTDictListTestRegistersToRead[tmpREVID], out writtenTestRegisters);
                             // In GUI test mode the device is left in test mode after the read.
                             if (!GUITestMode) {
                                 ExitDeviceTestMode();
@@ -274,7 +274,7 @@ namespace EVKitGUILibrary {
                     // only saving for a single device, read from current RegisterMaps
                     List<(int, byte)> writtenRegistersCopy = new List<(int, byte)>();
                     // Single device: values come from the cached register map with no bus traffic.
-                    // FinalErrorStatus therefore stays true on this path.
+                    // success therefore stays true on this path.
                     foreach (int address in DUTDictListRegistersToRead[displayedREVID]) {
                         DUTRegMap.GetRegister(address, out byte data);
                         writtenRegistersCopy.Add((address, data));
@@ -296,7 +296,7 @@ namespace EVKitGUILibrary {
                         logger.LogMessage_ReadData_List(writtenTestRegistersCopy);
                     }
                 }
-                return FinalErrorStatus;
+                return success;
             }
             else {
                 // No DUT register map means nothing is read from the bus, which counts as success.
@@ -381,12 +381,12 @@ namespace EVKitGUILibrary {
             toolStripProgressBar.Value = (int)(toolStripProgressBar.Maximum * 0.5);
 
             // loadConfigData returns true on success, so the result is negated into an error flag.
-            // TestCanceled is set when the user does not confirm the changes.
-            bool WriteByteAndReadBackError = !loadConfigData(configData, out bool TestCanceled);
+            // loadCanceled is set when the user does not confirm the changes.
+            bool WriteByteAndReadBackError = !loadConfigData(configData, out bool loadCanceled);
             toolStripProgressBar.Value = toolStripProgressBar.Maximum;
 
             // Complete UI
-            if (TestCanceled) {
+            if (loadCanceled) {
                 WriteToStatusStrip("File Load Canceled", StatusStripMessageType.Alert);
                 logger.LogMessage(string.Format("File Load Canceled by User"), Logger.LogAction.logMsg);
                 // The progress bar is reset here because this path returns before the common reset

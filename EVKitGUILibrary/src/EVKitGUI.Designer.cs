@@ -16,7 +16,7 @@ namespace EVKitGUILibrary
             viewHelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             licensesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.filieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.loadSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveCtrl = new System.Windows.Forms.ToolStripMenuItem();
             this.saveCtrlAndTest = new System.Windows.Forms.ToolStripMenuItem();
@@ -113,7 +113,7 @@ namespace EVKitGUILibrary
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.filieToolStripMenuItem,
+            this.fileToolStripMenuItem,
             this.deviceToolStripMenuItem,
             this.viewToolStripMenuItem,
             this.optionsToolStripMenuItem,
@@ -125,9 +125,9 @@ namespace EVKitGUILibrary
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // filieToolStripMenuItem
+            // fileToolStripMenuItem
             // 
-            this.filieToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.loadSettingsToolStripMenuItem,
             this.saveCtrl,
             this.saveCtrlAndTest,
@@ -136,8 +136,8 @@ namespace EVKitGUILibrary
             this.exportRevisionHistoryFileToolStripMenuItem,
             this.toolStripMenuItem3,
             this.exitToolStripMenuItem});
-            this.filieToolStripMenuItem.Name = "filieToolStripMenuItem";
-            this.filieToolStripMenuItem.Text = "&File";
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Text = "&File";
             // 
             // loadSettingsToolStripMenuItem
             // 

@@ -57,7 +57,7 @@ namespace EVKitGUILibrary
                 DefaultExt = ".csv",
                 Title = "Save Reg Map Bit Field Table",
                 AddExtension = true,
-                Filter = Application.ProductName.ToString() + " Bit Field Table (*.csv)|*.csv"
+                Filter = Application.ProductName + " Bit Field Table (*.csv)|*.csv"
             };
             saveFileDialog1.FilterIndex = 1;
 
@@ -83,7 +83,7 @@ namespace EVKitGUILibrary
                 DefaultExt = ".csv",
                 Title = "Save Reg Map Register Table",
                 AddExtension = true,
-                Filter = Application.ProductName.ToString() + " Register Table (*.csv)|*.csv"
+                Filter = Application.ProductName + " Register Table (*.csv)|*.csv"
             };
             saveFileDialog1.FilterIndex = 1;
 
@@ -284,9 +284,7 @@ namespace EVKitGUILibrary
                 success &= Comm_ReadBytesAndLog(RegisterSpace.Bbram, regAddrsToRead, out List<(int RegisterAddress, byte Value)> lRegValues, 0xFF);
                 foreach (var item in lRegValues)
                 {
-                    var regAddr = item.RegisterAddress;
-                    var regVal = item.Value;
-                    RegMaps[RegisterSpace.Bbram].SetRegister(regAddr, regVal);
+                    RegMaps[RegisterSpace.Bbram].SetRegister(item.RegisterAddress, item.Value);
                 }
             }
             if (RegMaps.ContainsKey(RegisterSpace.Page0))
@@ -297,9 +295,7 @@ namespace EVKitGUILibrary
                 success &= Comm_ReadBytesAndLog(RegisterSpace.Page0, regAddrsToRead, out List<(int RegisterAddress, byte Value)> lRegValues, 0x6A);
                 foreach (var item in lRegValues)
                 {
-                    var regAddr = item.RegisterAddress;
-                    var regVal = item.Value;
-                    RegMaps[RegisterSpace.Page0].SetRegister(regAddr, regVal);
+                    RegMaps[RegisterSpace.Page0].SetRegister(item.RegisterAddress, item.Value);
                 }
 
             }
@@ -326,7 +322,7 @@ namespace EVKitGUILibrary
 
                 WriteToStatusStrip("Reading Registers", StatusStripMessageType.Alert);
                 Application.DoEvents();
-                List<(int, byte)> lRegValues2 = new List<(int, byte)>();
+                List<(int, byte)> allRegValues = new List<(int, byte)>();
                 foreach (var item in regConditions)
                 {
                     foreach (var condition in item.Conditions)
@@ -340,18 +336,15 @@ namespace EVKitGUILibrary
                     // refreshed before reading.
                     UpdateGUIENState();
                     success &= Comm_ReadBytesAndLog(RegisterSpace.Main, item.Registers.Select(x => x.RegisterAddress).ToList(), out List<(int RegisterAddress, byte Value)> lRegValues, 0xFF);
-                    lRegValues2.AddRange(lRegValues);
+                    allRegValues.AddRange(lRegValues);
                 }
 
                 // Read values reach the map only after every group is read. The restore writes
                 // below run later, so a register both read and restored ends with the restored
                 // value.
-                foreach (var item in lRegValues2)
+                foreach (var item in allRegValues)
                 {
-                    var regAddr = item.Item1;
-                    var regVal = item.Item2;
-
-                    DUTRegMap.SetRegister(regAddr, regVal);
+                    DUTRegMap.SetRegister(item.Item1, item.Item2);
                 }
                 foreach (var condition in conditionsRestore)
                 {
@@ -523,9 +516,9 @@ namespace EVKitGUILibrary
             // °C. With fewer than two bytes back (demo mode, or no sensor answers) the box stays as
             // it is.
             if (lRegValues.Count < 2) return;
-            float temp2 = (sbyte)lRegValues[0].Item2;
-            temp2 += lRegValues[1].Item2 / 256F;
-            textBoxTemp.Text = temp2.ToString() + "°C";
+            float temperature = (sbyte)lRegValues[0].Item2;
+            temperature += lRegValues[1].Item2 / 256F;
+            textBoxTemp.Text = temperature.ToString() + "°C";
         }
         #endregion
     }

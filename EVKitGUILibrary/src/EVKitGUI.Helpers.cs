@@ -27,7 +27,7 @@ namespace EVKitGUILibrary
         /// </summary>
         private void MakeTabPageVisible(TabPage tbPage)
         {
-            //Hard-codded indices result in problems with visibility UNLESS the form handle or control goes through initialization.
+            //Hard-coded indices result in problems with visibility UNLESS the form handle or control goes through initialization.
             _ = ADITabControlMain.Handle; //Force creation of the tab page handle (OpenTabForm Issue)
             _ = ADITabControlMain.TabCount; //Must get Tabpage count for tab page to correctly appear
 
@@ -89,7 +89,7 @@ namespace EVKitGUILibrary
 
             //Select All Characters after "0x" in textbox
             selectLength = textBoxLength - selectStart;
-            ((TextBox)comp).Select(selectStart, selectLength);
+            textBoxField.Select(selectStart, selectLength);
             return;
         }
 
@@ -164,7 +164,7 @@ namespace EVKitGUILibrary
                 WriteToStatusStrip(Application.ProductName + " Group Address Mode", StatusStripMessageType.Hardware);
                 return;
             }
-            if ((newRevID == 0xFF)) //DEV ADDRESS NOT PRESENT
+            if (newRevID == 0xFF) //DEV ADDRESS NOT PRESENT
             {
                 // Dont update status bar if the device does not exist
                 return;
@@ -202,7 +202,7 @@ namespace EVKitGUILibrary
             for (int i = 0; i < devIDs.Count; i++)
             {
                 byte devID = devIDs[i];
-                if ((devID != 0xFF)) //DEV ADDRESS NOT PRESENT
+                if (devID != 0xFF) //DEV ADDRESS NOT PRESENT
                 {
                     DUTRegMap.SetRegister(DevIDAddresses[i], devID);
                     registerMapForms?.Where(x => x.RegisterSpace == CommManager.RegisterSpace.Standard)
@@ -228,7 +228,7 @@ namespace EVKitGUILibrary
             }
 
             byte revID;
-            byte temp = ActiveCommAddress;
+            byte savedCommAddress = ActiveCommAddress;
             ActiveCommAddress = devAddr;
             if (RevIDAddress != -1)
             {
@@ -238,7 +238,7 @@ namespace EVKitGUILibrary
             {
                 revID = 0xFF;
             }
-            ActiveCommAddress = temp;
+            ActiveCommAddress = savedCommAddress;
 
             if (dict_I2C_ADDR_TO_REVID.ContainsKey(devAddr))
             {
@@ -510,7 +510,7 @@ namespace EVKitGUILibrary
 
             foreach (var condition in registerConditions)
             {
-                conditionList.Add((conditionedConditionBitfield[condition.BitFieldName].Item1, (conditionedConditionBitfield[condition.BitFieldName].Item2)));
+                conditionList.Add((conditionedConditionBitfield[condition.BitFieldName].Item1, conditionedConditionBitfield[condition.BitFieldName].Item2));
             }
             int startIndex = 0;
             for (int i = 0; i < addressList.Count; i++)
@@ -649,13 +649,13 @@ namespace EVKitGUILibrary
         /// </summary>
         private void BlockDiagramForm_BitFieldChanged(object sender, string name, int value, CommManager.RegisterSpace registerSpace)
         {
-            var reg = RegMaps[registerSpace];
-            reg.SetBitField(name, value);
-            var address = reg.BitFields[name].RegisterAddresses;
+            var regMap = RegMaps[registerSpace];
+            regMap.SetBitField(name, value);
+            var addresses = regMap.BitFields[name].RegisterAddresses;
 
-            foreach (var addr in address)
+            foreach (var addr in addresses)
             {
-                Comm_WriteByteAndLog(registerSpace, addr, reg.Registers[addr].Value);
+                Comm_WriteByteAndLog(registerSpace, addr, regMap.Registers[addr].Value);
                 registerMapForms?.Where(x => x.RegisterSpace == registerSpace)
                 .ToList()
                 .ForEach(x => x.UpdateRegisterValue(addr));
@@ -673,14 +673,14 @@ namespace EVKitGUILibrary
         {
             // Enter test mode first if a factory-level bitfield is read
             IBitField bitfield = RegMaps[registerSpace].BitFields[name];
-            // isInTestMode is true only when this method itself entered test mode and entry
+            // enteredTestMode is true only when this method itself entered test mode and entry
             // succeeded. Test mode is left below only in that case, so a test mode already active
             // stays on.
-            bool isInTestMode = false;
+            bool enteredTestMode = false;
             if(bitfield.AudienceLevel == AudienceLevel.Factory && !DevAddr_to_TestMode[ActiveCommAddress])
             {
                 EnterDeviceTestMode();
-                isInTestMode = DevAddr_to_TestMode[ActiveCommAddress];
+                enteredTestMode = DevAddr_to_TestMode[ActiveCommAddress];
             }
             foreach (var address in bitfield.RegisterAddresses.Reverse())
             {
@@ -692,7 +692,7 @@ namespace EVKitGUILibrary
                 .ForEach(x => x.UpdateRegisterValue(address));
 
             }
-            if (isInTestMode)
+            if (enteredTestMode)
             {
                 ExitDeviceTestMode();
             }

@@ -206,13 +206,13 @@ namespace EVKitGUILibrary
         {
             try
             {
-                string address = textBoxRegAddr.Text.ToString();
+                string address = textBoxRegAddr.Text;
 
                 // The validator can rewrite the address through the ref argument. When the entry
                 // is rejected, the box is reset to the "0x" prefix.
                 if (ValidateHexEntry(ref address, true))
                 {
-                    int addr = Convert.ToInt32(address.ToString(), 16);
+                    int addr = Convert.ToInt32(address, 16);
                     Comm_ReadByteAndLog(CommManager.RegisterSpace.ChipID, addr, out byte regValue, 0xFF);
                 }
                 else

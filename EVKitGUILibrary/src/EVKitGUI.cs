@@ -16,7 +16,7 @@ namespace EVKitGUILibrary
     {
         #region Controls
         private System.ComponentModel.IContainer components;
-        private ToolStripMenuItem filieToolStripMenuItem;
+        private ToolStripMenuItem fileToolStripMenuItem;
         private ToolStripMenuItem loadSettingsToolStripMenuItem;
         private ToolStripMenuItem saveCtrl;
         private ToolStripMenuItem exitToolStripMenuItem;
@@ -286,11 +286,11 @@ namespace EVKitGUILibrary
                 hasResetBitField = true;
                 ADIButtonReset.Visible = true;
                 _rstBitName = value;
-                // Needs the DUT map loaded first. An unknown name leaves tmp null and the next
+                // Needs the DUT map loaded first. An unknown name leaves resetBitField null and the next
                 // line throws NullReferenceException, after the flag and the reset button have
                 // already been set.
-                DUTRegMap.BitFields.TryGetValue(_rstBitName, out IBitField tmp);
-                RSTAddress = ((BitField)tmp).RegisterAddress;
+                DUTRegMap.BitFields.TryGetValue(_rstBitName, out IBitField resetBitField);
+                RSTAddress = ((BitField)resetBitField).RegisterAddress;
             }
         }
         #endregion
@@ -593,7 +593,7 @@ namespace EVKitGUILibrary
                 testModeTabPages.Add(newRegMapTabPage);
                 // A test-only page is shown now only if test mode is already on. Otherwise it
                 // waits in testModeTabPages.
-                if (GUITestMode == true)
+                if (GUITestMode)
                 {
                     MakeTabPageVisible(newRegMapTabPage);
                 }
@@ -695,7 +695,7 @@ namespace EVKitGUILibrary
         {
             // Nothing changes without an enable bit field. A value of 1 shows the enabled state,
             // and any other value shows disabled.
-            if (hasEnableBitField == true)
+            if (hasEnableBitField)
             {
                 if (DUTRegMap.BitFields[ENBitName].Value == 1)
                 {
@@ -803,10 +803,10 @@ namespace EVKitGUILibrary
                 // field is dropped, including ones GlobalEnableName added for earlier files. Those
                 // conditions survive only if GlobalEnableName is set after the last DUT file is
                 // loaded.
-                List<CommAccessConditions> nondut_write_registers = DUTRegMap.WriteRegisterConditions.Where(x => x.BitFieldConditions.Any(y => y.BitFieldName == GlobalEnableName)).ToList();
-                foreach(CommAccessConditions registerAddress in nondut_write_registers)
+                List<CommAccessConditions> enableWriteConditions = DUTRegMap.WriteRegisterConditions.Where(x => x.BitFieldConditions.Any(y => y.BitFieldName == GlobalEnableName)).ToList();
+                foreach(CommAccessConditions condition in enableWriteConditions)
                 {
-                    DUTRegMap.WriteRegisterConditions.Remove(registerAddress);
+                    DUTRegMap.WriteRegisterConditions.Remove(condition);
                 }
             }
         }

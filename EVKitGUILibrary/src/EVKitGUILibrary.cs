@@ -103,8 +103,8 @@ namespace EVKitGUILibrary
             if (bitField == null) throw new ArgumentException("Bit Field, '"+name+"', does not exist.");
             foreach (int address in bitField.RegisterAddresses)
             {
-                Comm_ReadByteAndLog(registerSpace, address, out byte value2);
-                RegMaps[registerSpace].SetRegister(address, value2);
+                Comm_ReadByteAndLog(registerSpace, address, out byte regValue);
+                RegMaps[registerSpace].SetRegister(address, regValue);
                 registerMapForms?.Where(x => x.RegisterSpace == registerSpace).ToList().ForEach(x =>
                 x.UpdateRegisterValue(address));
             }
@@ -234,7 +234,7 @@ namespace EVKitGUILibrary
         #endregion
 
         /// <summary>
-        /// DUT_Connectd connection routine Method DUT_Connect.
+        /// DUT connection routine Method DUT_Connect.
         /// </summary>
         private void DUT_Connect()
         {
@@ -416,10 +416,10 @@ namespace EVKitGUILibrary
             // selected. With no boards at all, nothing is selected.
             if (!activeInterfaceExists)
             {
-                int interfaceIndex = interfaceSelectionToolStripMenuItem.DropDownItems.Count;
-                if (interfaceIndex == 0) return;
+                int interfaceCount = interfaceSelectionToolStripMenuItem.DropDownItems.Count;
+                if (interfaceCount == 0) return;
                 ToolStripMenuItem toolStripMenuItem =
-                    (ToolStripMenuItem)interfaceSelectionToolStripMenuItem.DropDownItems[interfaceIndex - 1];
+                    (ToolStripMenuItem)interfaceSelectionToolStripMenuItem.DropDownItems[interfaceCount - 1];
                 CommManager.CommInterfaceInfo info =
                     (CommManager.CommInterfaceInfo)toolStripMenuItem.Tag;
                 commManager.SelectActiveInterface(info.Type, info.SerialNumber,
@@ -429,7 +429,7 @@ namespace EVKitGUILibrary
         }
 
         /// <summary>
-        /// DUT_Disconnectd hardware disengagement routine Method DUT_Disconnect.
+        /// DUT hardware disengagement routine Method DUT_Disconnect.
         /// </summary>
         private void DUT_Disconnect()
         {
@@ -501,7 +501,7 @@ namespace EVKitGUILibrary
         }
 
 
-        #region Telecast Methods
+        #region Menu Strip Methods
         /// <summary>Method exitToolStripMenuItem_Click.</summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
@@ -558,8 +558,7 @@ namespace EVKitGUILibrary
             // Reading an ID clears the active device's test-mode flags and greys the indicator.
             DevAddr_to_TestModeUserActivated[ActiveCommAddress] = false;
             DevAddr_to_TestMode[ActiveCommAddress] = false;
-            byte value = ReadRevID(ActiveCommAddress);
-            UpdateDisplayedRevID(value);
+            UpdateDisplayedRevID(ReadRevID(ActiveCommAddress));
             pictureBoxDevTestModeState.Image = Properties.Resources.GreyStatus_15px;
         }
 
@@ -641,7 +640,7 @@ namespace EVKitGUILibrary
                 Title = "Load Reg Map Table for RegMap IPXACT Creation",
                 AddExtension = true
             };
-            setupFileDialog.Filter = Application.ProductName.ToString() + " Bit Field Table (*." +
+            setupFileDialog.Filter = Application.ProductName + " Bit Field Table (*." +
                 setupFileDialog.DefaultExt + ")|*." + setupFileDialog.DefaultExt;
             setupFileDialog.FilterIndex = 1;
             if (setupFileDialog.ShowDialog() == DialogResult.OK)
@@ -686,7 +685,7 @@ namespace EVKitGUILibrary
                             Element(memMaps).Element(memMap);
                     }
 
-                    int addBlockBaseAddr = 0, regSize = 0;
+                    int addBlockBaseAddr = 0, regResetValue = 0;
                     // Placeholder register that is never added to the document. On the first data
                     // row the address-change branch writes a reset value into it, so that write
                     // needs an element to land on.
@@ -764,8 +763,8 @@ namespace EVKitGUILibrary
                             {
                                 // Finishes the register just left by storing its accumulated reset
                                 // value. Then the count is zeroed for the next register.
-                                regXML.Element(reset).Element(value).Value = regSize.ToString();
-                                regSize = 0;
+                                regXML.Element(reset).Element(value).Value = regResetValue.ToString();
+                                regResetValue = 0;
                                 prevRegAddr = bfTableLine[2];
                                 // Offsets are measured from the address in the first data row. For
                                 // example, base 0x40 and register 0x43 give addressOffset "0x3".
@@ -803,13 +802,13 @@ namespace EVKitGUILibrary
                                 new XElement(access, accessType)));
                             // The reset value sums the fields' POR cells (hex) shifted to their offsets,
                             // in decimal. For example, POR 0x1 at offset 4 and 0x2 at offset 0 give "18".
-                            regSize += Convert.ToInt32(bfTableLine[5], 16) << Convert.ToInt32(bfTableLine[4]);
+                            regResetValue += Convert.ToInt32(bfTableLine[5], 16) << Convert.ToInt32(bfTableLine[4]);
 
                         }
                     }
                     // The last register has no following address change, so its reset value is
                     // stored here.
-                    regXML.Element(reset).Element(value).Value = regSize.ToString();
+                    regXML.Element(reset).Element(value).Value = regResetValue.ToString();
                     
                 }
 
