@@ -232,7 +232,7 @@ namespace EVKitGUILibrary
         {
             Control control = (Control)sender;
             // Of a radio group only the button being checked stands for the new value.
-            if (updatingControls || (control is RadioButton checkedButton && !checkedButton.Checked))
+            if (updatingControls || (control is RadioButton radio && !radio.Checked))
                 return;
 
             string bfName = (string)control.Tag;
@@ -436,7 +436,7 @@ namespace EVKitGUILibrary
         /// <param name="value">Bit field value.</param>
         /// <param name="maxValue">Highest value that has its own item.</param>
         /// <param name="duplicateIndex">Item selected for the values above maxValue.</param>
-        protected void updateMaximCombobBox_MaxValue_DuplicateIndex(ADIComboBox comboBox, int value, int maxValue, int duplicateIndex)
+        protected void updateMaximComboBox_MaxValue_DuplicateIndex(ADIComboBox comboBox, int value, int maxValue, int duplicateIndex)
         {
             comboBox.SetSelectedIndex(value <= maxValue ? value : duplicateIndex);
         }

@@ -43,13 +43,13 @@ namespace MAX98397
             switch (bfName)
             {
                 case "THERMWARN1_THRESH":
-                    updateMaximCombobBox_MaxValue_DuplicateIndex(ADIComboBoxTW1, value, 100, 100);
+                    updateMaximComboBox_MaxValue_DuplicateIndex(ADIComboBoxTW1, value, 100, 100);
                     break;
                 case "THERMWARN2_THRESH":
-                    updateMaximCombobBox_MaxValue_DuplicateIndex(ADIComboBoxTW2, value, 100, 100);
+                    updateMaximComboBox_MaxValue_DuplicateIndex(ADIComboBoxTW2, value, 100, 100);
                     break;
                 case "THERMSHDN_THRESH":
-                    updateMaximCombobBox_MaxValue_DuplicateIndex(ADIComboBoxTS, value, 100, 100);
+                    updateMaximComboBox_MaxValue_DuplicateIndex(ADIComboBoxTS, value, 100, 100);
                     break;
                 default:
                     return false;
