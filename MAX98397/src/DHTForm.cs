@@ -141,11 +141,11 @@ namespace MAX98397
                     }
                     else if (value < 21)
                     {
-                        ADIComboBoxMAXATN.SetSelectedIndex((value - 1));
+                        ADIComboBoxMAXATN.SetSelectedIndex(value - 1);
                     }
                     else
                     {
-                        ADIComboBoxMAXATN.SetSelectedIndex((-1));
+                        ADIComboBoxMAXATN.SetSelectedIndex(-1);
                     }
                     break;
 

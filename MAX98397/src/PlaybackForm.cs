@@ -180,7 +180,7 @@ namespace MAX98397
                     }
 
                     // Integer twos comp to signed int
-                    value = ((value >> 23) == 1) ? (int)(0xFF000000 | value) : (int)(value);
+                    value = ((value >> 23) == 1) ? (int)(0xFF000000 | value) : value;
 
                     // Scales the signed 24-bit code to volts against the gain-dependent full
                     // scale. For example, 0x7FFFFF gives +maxAmpl, 0x400000 with SPK_GAIN_MAX at 8
@@ -332,7 +332,7 @@ namespace MAX98397
                         // become negative ints. This assumes the stored value has no bits above
                         // bit 23.
                         int signedValue = ((value >> 23) == 1) ? (int)(0xFF000000 | value) : value;
-                        tempAmpl = ((double)signedValue * maxAmpl) / (Math.Pow(2, 23) - 1);
+                        tempAmpl = (signedValue * maxAmpl) / (Math.Pow(2, 23) - 1);
                         textBoxTONEDC.Text = tempAmpl.ToString("F2") + "V";
                         return true;
                     }
@@ -462,7 +462,7 @@ namespace MAX98397
                 // Only TONE_EN reports a restriction on the "EN" bit field. Every other pairing
                 // returns false.
                 case "EN":
-                    switch ((string)bfName)
+                    switch (bfName)
                     {
                         case "TONE_EN":
                             return true;

@@ -84,11 +84,11 @@ namespace MAX98397
             Application.Run(gui);
         }
 
-        private static List<string> Gui_DUTPDPFileNeeded(byte arg)
+        private static List<string> Gui_DUTPDPFileNeeded(byte activeRevID)
         {
             // A value of 0x40 selects the older register description. Every other value falls back
             // to the one loaded at startup.
-            if (arg == 0x40)
+            if (activeRevID == 0x40)
             {
                 return new List<string> { Properties.Resources.hz31_10_06_21_ipxact };
             }

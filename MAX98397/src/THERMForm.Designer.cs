@@ -31,7 +31,7 @@ namespace MAX98397
             this.ADIComboBoxSLOPE2 = new LookAndFeel.ADIComboBox();
             this.labelSLOPE2 = new System.Windows.Forms.Label();
             this.ADIToggleButtonFBEN = new LookAndFeel.ADIToggleButton();
-            this.labelBFRR = new System.Windows.Forms.Label();
+            this.labelFBRR = new System.Windows.Forms.Label();
             this.ADIComboBoxFBSLOPE1 = new LookAndFeel.ADIComboBox();
             this.labelFBHT = new System.Windows.Forms.Label();
             this.labelFBSLOPE1 = new System.Windows.Forms.Label();
@@ -188,7 +188,7 @@ namespace MAX98397
             this.ADIGroupBoxFBSETTINGS.Controls.Add(this.ADIComboBoxSLOPE2);
             this.ADIGroupBoxFBSETTINGS.Controls.Add(this.labelSLOPE2);
             this.ADIGroupBoxFBSETTINGS.Controls.Add(this.ADIToggleButtonFBEN);
-            this.ADIGroupBoxFBSETTINGS.Controls.Add(this.labelBFRR);
+            this.ADIGroupBoxFBSETTINGS.Controls.Add(this.labelFBRR);
             this.ADIGroupBoxFBSETTINGS.Controls.Add(this.ADIComboBoxFBSLOPE1);
             this.ADIGroupBoxFBSETTINGS.Controls.Add(this.labelFBHT);
             this.ADIGroupBoxFBSETTINGS.Controls.Add(this.labelFBSLOPE1);
@@ -245,15 +245,15 @@ namespace MAX98397
             this.ADIToggleButtonFBEN.Text = "Enable";
             this.ADIToggleButtonFBEN.UseVisualStyleBackColor = true;
             // 
-            // labelBFRR
+            // labelFBRR
             // 
-            this.labelBFRR.AutoSize = true;
-            this.labelBFRR.Location = new System.Drawing.Point(16, 191);
-            this.labelBFRR.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.labelBFRR.Name = "labelBFRR";
-            this.labelBFRR.Size = new System.Drawing.Size(97, 17);
-            this.labelBFRR.TabIndex = 22;
-            this.labelBFRR.Text = "Release Rate";
+            this.labelFBRR.AutoSize = true;
+            this.labelFBRR.Location = new System.Drawing.Point(16, 191);
+            this.labelFBRR.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.labelFBRR.Name = "labelFBRR";
+            this.labelFBRR.Size = new System.Drawing.Size(97, 17);
+            this.labelFBRR.TabIndex = 22;
+            this.labelFBRR.Text = "Release Rate";
             // 
             // ADIComboBoxFBSLOPE1
             // 
@@ -367,7 +367,7 @@ namespace MAX98397
         private LookAndFeel.ADICheckBox ADICheckBoxThermAutoRestart;
         private LookAndFeel.ADIGroupBox ADIGroupBoxSETTINGS;
         private LookAndFeel.ADIGroupBox ADIGroupBoxFBSETTINGS;
-        private System.Windows.Forms.Label labelBFRR;
+        private System.Windows.Forms.Label labelFBRR;
         private LookAndFeel.ADIComboBox ADIComboBoxFBSLOPE1;
         private System.Windows.Forms.Label labelFBHT;
         private System.Windows.Forms.Label labelFBSLOPE1;

@@ -43,7 +43,7 @@ namespace MAX98397
                     updateADIComboBox_MaxValue_ClearSel(ADIComboBoxDGAIN, value, 10);
                     break;
                 case "SPK_VOL":
-                    ADICheckBoxMUTE.Checked = (value == 255) ? true : false;
+                    ADICheckBoxMUTE.Checked = value == 255;
                     ADIHTrackBarDVOL.Enabled = (value != 255);
                     if (value != 255)
                     {
