@@ -610,14 +610,7 @@ namespace EVKitGUILibrary
             }
             if (args.Length > argumentPosition && Path.IsPathRooted(args[argumentPosition]))
             {
-                try
-                {
-                    LoadConfigFile(File.OpenRead(args[argumentPosition]));
-                }
-                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
-                {
-                    WriteToStatusStrip("File Access Failed", StatusStripMessageType.Alert);
-                }
+                LoadConfigFile(args[argumentPosition]);
             }
         }
 

@@ -222,9 +222,18 @@ namespace EVKitGUILibrary
             //handling code you have defined.
             string[] FileList = (string[])e.Data.GetData(DataFormats.FileDrop);
             // Only the first dropped file is loaded, and any others are ignored.
+            LoadConfigFile(FileList[0]);
+        }
+
+        /// <summary>
+        /// Loads the configuration file at the path (a dropped file, or the command line's); a file
+        /// that cannot be opened shows "File Access Failed".
+        /// </summary>
+        private void LoadConfigFile(string fileName)
+        {
             try
             {
-                LoadConfigFile(File.OpenRead(FileList[0]));
+                LoadConfigFile(File.OpenRead(fileName));
             }
             catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {

@@ -6,8 +6,8 @@ namespace EVKitGUILibrary
 {
     /// <summary>
     /// Base of the status panels hosted beside the block diagram. A panel never touches the device
-    /// or the register map itself: it asks for writes and reads through its events, and EVKitGUI
-    /// updates the map and the device.
+    /// itself: it asks for writes and reads through its events, and EVKitGUI updates the map and the
+    /// device. (The interrupt panel's Clr zeroes the write-only CLR fields in the map before its write.)
     /// </summary>
     public class StatusForm : Form
     {
